@@ -1,0 +1,24 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+[RequireComponent(typeof(RectTransform))]
+public class UIRotateImage : MonoBehaviour
+{
+    [SerializeField] private Vector3 _vec;
+
+    private RectTransform rectTransform;
+    private void Awake() {
+        rectTransform = GetComponent<RectTransform>();
+    }
+
+    /// <summary>
+    /// Runs at the physics rate; inside FixedUpdate, Time.deltaTime gives the fixed step, so _vec
+    /// is degrees per second.
+    /// </summary>
+    void FixedUpdate()
+    {
+        Vector3 a = rectTransform.eulerAngles;
+        a += _vec * Time.deltaTime;
+        rectTransform.eulerAngles = a;
+    }
+}
