@@ -86,7 +86,7 @@ public class FMCDataDB : ScriptableObject
 
     public void EraseData(FMCLRButton.FmcFunc _chnl)
     {
-        if(_chnl == FMCLRButton.FmcFunc.Null)
+        if(_chnl == FMCLRButton.FmcFunc.None)
         {
             return;
         }

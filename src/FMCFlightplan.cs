@@ -60,7 +60,7 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
     }
 
 
-    // Not ACTUALLY overriding anything in IFMCQUerySubscriber
+    // IFMCQuerier: applies the results of the input queries.
     public void OnFMCDataInputQuerySuccess(FMCQueryResult result)
     {
 

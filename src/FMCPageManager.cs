@@ -47,6 +47,13 @@ public class FMCPageManager : MonoBehaviour
     {
         return defaultFMCFont;
     }
+    /// <summary>
+    /// The suite of the controller this manager serves.
+    /// </summary>
+    public FMCSuite ReturnSelectedSuite()
+    {
+        return controller.GetSuite();
+    }
     #endregion
     #region Setup
     /// <summary>

@@ -12,8 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// its attribute, can make scripted graphs that compare these components fail only on AOT
 	/// platforms and not in the editor.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		// Provide a manual stub for UnityEngine.InputSystem.PlayerInput's inequality operator
 		[Preserve]

@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// attribute, the class could be stripped together with every instantiation it exists to keep.
     /// </summary>
     [Preserve]
-    public class AotStubs {
+    public partial class AotStubs {
         /// <summary>
         /// Each method also carries Preserve, because keeping a class does not by itself keep its
         /// members. A stripped method would take its operator and invoker references with it.

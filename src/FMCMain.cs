@@ -1,0 +1,6 @@
+/// <summary>
+/// The project's main namespace, named by the UI scripts' using lines.
+/// </summary>
+namespace FMC.Main
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Marks the FMC's hardware keys.
+/// </summary>
+public interface IFMCButton
+{
+}
