@@ -52,7 +52,7 @@ namespace StandIn
                 _loaded[file] = asset;
                 foreach (JProperty prop in json.Properties().Where(p => p.Name != "m_Script"))
                 {
-                    Set(asset, prop.Name, Read(prop.Value, FieldOf(type, prop.Name).FieldType));
+                    Set(asset, prop.Name, Read(prop.Value, TypeOf(MemberOf(type, prop.Name))));
                 }
                 return asset;
             }
@@ -77,17 +77,27 @@ namespace StandIn
             return token.ToObject(type);
         }
 
-        private static FieldInfo FieldOf(Type type, string field)
+        /// <summary>
+        /// The serialized field of that name on the class or its bases, or else the engine
+        /// property the scene sets.
+        /// </summary>
+        private static MemberInfo MemberOf(Type type, string name)
         {
             for (Type t = type; t != null; t = t.BaseType)
             {
-                FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (f != null)
+                MemberInfo m = (MemberInfo)t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                    ?? t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (m != null)
                 {
-                    return f;
+                    return m;
                 }
             }
-            throw new MissingFieldException(type.Name, field);
+            throw new MissingFieldException(type.Name, name);
+        }
+
+        private static Type TypeOf(MemberInfo m)
+        {
+            return m is FieldInfo f ? f.FieldType : ((PropertyInfo)m).PropertyType;
         }
 
         /// <summary>
@@ -95,7 +105,15 @@ namespace StandIn
         /// </summary>
         public static void Set(object target, string field, object value)
         {
-            FieldOf(target.GetType(), field).SetValue(target, value);
+            MemberInfo m = MemberOf(target.GetType(), field);
+            if (m is FieldInfo f)
+            {
+                f.SetValue(target, value);
+            }
+            else
+            {
+                ((PropertyInfo)m).SetValue(target, value);
+            }
         }
     }
 }

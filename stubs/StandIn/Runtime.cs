@@ -57,9 +57,14 @@ namespace StandIn
             return list;
         }
 
-        public static GameObject Find(string name)
+        public static List<GameObject> Children(GameObject go)
         {
-            return Hierarchy().Find(go => go.name == name);
+            return go.transform._children.ConvertAll(t => t.gameObject);
+        }
+
+        public static List<T> Components<T>(GameObject go)
+        {
+            return go._components.FindAll(c => !c._destroyed && c is T).ConvertAll(c => (T)(object)c);
         }
 
         internal static void Added(Component c)

@@ -45,10 +45,11 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// A unit box around its transform's position.
+    /// A box of the given size, a unit cube by default, around its transform's position.
     /// </summary>
     public class BoxCollider : Collider
     {
+        public Vector3 size { get; set; } = new Vector3(1, 1, 1);
     }
 
     public class WheelCollider : Collider
@@ -93,7 +94,7 @@ namespace UnityEngine
                 {
                     continue;
                 }
-                float t = Enter(ray, go.transform.position);
+                float t = Enter(ray, go.transform.position, (col as BoxCollider)?.size ?? new Vector3(1, 1, 1));
                 if (t >= 0 && t <= nearest)
                 {
                     nearest = t;
@@ -103,23 +104,24 @@ namespace UnityEngine
             return hitInfo.collider != null;
         }
 
-        private static float Enter(Ray ray, Vector3 centre)
+        private static float Enter(Ray ray, Vector3 centre, Vector3 size)
         {
             float near = float.NegativeInfinity, far = float.PositiveInfinity;
             float[] o = { ray.origin.x, ray.origin.y, ray.origin.z };
             float[] d = { ray.direction.x, ray.direction.y, ray.direction.z };
             float[] c = { centre.x, centre.y, centre.z };
+            float[] h = { size.x / 2, size.y / 2, size.z / 2 };
             for (int i = 0; i < 3; i++)
             {
                 if (Math.Abs(d[i]) < 1e-6f)
                 {
-                    if (Math.Abs(o[i] - c[i]) > 0.5f)
+                    if (Math.Abs(o[i] - c[i]) > h[i])
                     {
                         return -1;
                     }
                     continue;
                 }
-                float t1 = (c[i] - 0.5f - o[i]) / d[i], t2 = (c[i] + 0.5f - o[i]) / d[i];
+                float t1 = (c[i] - h[i] - o[i]) / d[i], t2 = (c[i] + h[i] - o[i]) / d[i];
                 near = Math.Max(near, Math.Min(t1, t2));
                 far = Math.Min(far, Math.Max(t1, t2));
             }
