@@ -45,7 +45,7 @@ public static class Player
         Scenes.FrameEvents();
     }
 
-    private static void Run(string line)
+    public static void Run(string line)
     {
         string[] parts = line.Split(' ', 2);
         string arg = parts.Length > 1 ? parts[1] : "";

@@ -91,10 +91,12 @@ public class FMCPageManager : MonoBehaviour
     [System.Obsolete("NEEDS REVIEW TO MAKE SURE IT WORKS WITH RECENT UPDATES.")]
     private void ResetFMC(bool resetFMCOnStart)
     {
-        // Resets the page total to 1 before the readers are refreshed from the current page.
+        // Resets the page total to 1 and rebuilds it for the current page, as loading a page does,
+        // before the readers are refreshed from the current page.
         FMCScreenRenderer.Instance.maxNumberOfPagesInPage = 1;
         FMCScreenUIElement[] readers = FMCScreenRenderer.Instance.GetButtonUIReaders();
         FMCPage page = FMCController.Instance.GetCurrentPage();
+        if (page.ResetsPageCount) page.PopulateNumberOfAvailablePages(page);
         foreach (var reader in readers)
         {
             reader.SetReaderFromPage();

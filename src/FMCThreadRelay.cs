@@ -72,7 +72,7 @@ public class FMCThreadRelay : MonoBehaviour
     {
         if(_thread == null)
             return;
-        _enlistedThreads.Add(_thread, _finishAction);
+        lock(_enlistedThreads) _enlistedThreads.Add(_thread, _finishAction);
         Debug.Log($"Enlisted thread {_thread.Name} with the finishing action: {_finishAction.ToString()}()");
 
         // Restarts the monitor once it has stopped after an empty pass. This assumes Awake has
@@ -136,8 +136,8 @@ public class FMCThreadRelay : MonoBehaviour
     {            
         Debug.Log("Started monitor thread...");
         
-        // Busy-loops with no sleep while any thread is enlisted, and shares the collections with
-        // the main thread without locks.
+        // Busy-loops with no sleep while any thread is enlisted; the dictionary it shares with the
+        // main thread is read and changed under a lock.
         while(_enlistedThreads.Count > 0)
         {
             //First, we get a local copy of the dict, but we cannot iterate
@@ -149,7 +149,9 @@ public class FMCThreadRelay : MonoBehaviour
             Dictionary<Thread,Action> _localDict = new Dictionary<Thread, Action>();
             List<KeyValuePair<Thread,Action>> _toClean = new List<KeyValuePair<Thread, Action>>();
 
-            // Snapshot so the loop below can run while entries are removed afterward.
+            // Snapshot so the loop below can run while entries are removed afterward; the lock keeps
+            // the main thread from enlisting during the copy.
+            lock(_enlistedThreads)
             foreach(KeyValuePair<Thread,Action> entry in _enlistedThreads)
             {
                 _localDict.Add(entry.Key, entry.Value);
@@ -181,6 +183,7 @@ public class FMCThreadRelay : MonoBehaviour
                 }
             }
             foreach(var entry in _toClean)
+            lock(_enlistedThreads)
             {
                 if(_enlistedThreads.ContainsKey(entry.Key)){
                     _enlistedThreads.Remove(entry.Key);
