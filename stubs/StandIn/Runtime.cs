@@ -17,6 +17,7 @@ namespace StandIn
         private static readonly Dictionary<(Type, string), MethodInfo> _messages = new Dictionary<(Type, string), MethodInfo>();
         private static readonly Stopwatch _clock = Stopwatch.StartNew();
         private static bool _loading;
+        private static double _frameDue;
 
         /// <summary>
         /// Builds each scene's objects by name, as a scene file would.
@@ -205,10 +206,11 @@ namespace StandIn
                 }
                 LoadScene(scene);
             }
-            long wait = FrameCount * 1000L / 60 - _clock.ElapsedMilliseconds;
+            _frameDue = Math.Max(_frameDue, _clock.Elapsed.TotalMilliseconds) + 1000.0 / 60;
+            double wait = _frameDue - _clock.Elapsed.TotalMilliseconds;
             if (wait > 0)
             {
-                Thread.Sleep((int)wait);
+                Thread.Sleep(TimeSpan.FromMilliseconds(wait));
             }
         }
 
