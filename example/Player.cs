@@ -61,8 +61,8 @@ public static class Player
                 }
                 break;
             case "write":
-                string[] w = arg.Split(' ', 2);
-                Named(w[0]).GetComponent<TMP_Text>().text = w.Length > 1 ? w[1] : "";
+                int cut = Enumerable.Range(0, arg.Length).Where(i => arg[i] == ' ').First(i => Runtime.Hierarchy().Exists(go => go.name == arg.Substring(0, i)));
+                Named(arg.Substring(0, cut)).GetComponent<TMP_Text>().text = arg.Substring(cut + 1);
                 Step();
                 break;
             case "wait":

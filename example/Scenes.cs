@@ -202,8 +202,9 @@ public static partial class Scenes
         Image audioIcon = Add<Image>(audio, "sprite", Blank<Sprite>("audio on"));
         Add<UIQuickbarAudioButton>(audio);
         GameObject hand = Key("HAND", quickbar, 12, 8);
-        Add<UIQuickbarPilotHandButton>(hand, "toggledHandSprite", Blank<Sprite>("hand shown"), "hiddenHandSprite", Blank<Sprite>("hand hidden"),
-            "handIconImage", Add<Image>(hand, "sprite", Blank<Sprite>("hand shown")));
+        Sprite hideHand = Blank<Sprite>("hide hand icon");
+        Add<UIQuickbarPilotHandButton>(hand, "toggledHandSprite", Blank<Sprite>("show hand icon"), "hiddenHandSprite", hideHand,
+            "handIconImage", Add<Image>(hand, "sprite", hideHand));
 
         GameObject ambient = Make("Ambient Audio");
         Add<AmbientAudioManager>(ambient, "ambientAudioSource", Add<AudioSource>(ambient, "clip", Blank<AudioClip>("cockpit ambience")),

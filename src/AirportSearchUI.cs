@@ -66,10 +66,10 @@ public class AirportSearchUI : FMCUIButton, IFMCFunctional, IFMCQuerier {
         passiveButton = false;
         base.PerformClick();   
         // The airport code is sent exactly as displayed; AirportsDB trims it and upper-cases it
-        // before matching.
+        // before matching. A search only verifies, so the flight plan leaves its result alone.
         AirportsDB.Instance.VerifyData
         (new FMCQueryRequest(this, 
-        FMCQuerySettings.GetAirportsInputSettings(), 
+        new FMCQuerySettings(FMCLRButton.FmcFunc.None, FMCQuerySettings.QueryMode.Verification, FMCQuerySettings.QueryType.Airport), 
         new string[] { airportCodeTextField.text }));       
     }
     #endregion

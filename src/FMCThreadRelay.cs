@@ -75,9 +75,10 @@ public class FMCThreadRelay : MonoBehaviour
         lock(_enlistedThreads) _enlistedThreads.Add(_thread, _finishAction);
         Debug.Log($"Enlisted thread {_thread.Name} with the finishing action: {_finishAction.ToString()}()");
 
-        // Restarts the monitor once it has stopped after an empty pass. This assumes Awake has
-        // already created _monitoringThread.
-        if(_monitoringThread.ThreadState != ThreadState.Running)
+        // Restarts the monitor once it has stopped after an empty pass; a live monitor, even one
+        // blocked for a moment, is left alone so no second monitor starts the same thread. This
+        // assumes Awake has already created _monitoringThread.
+        if(!_monitoringThread.IsAlive)
         {
             _monitoringThread = new Thread(MonitorEnlistedThreads);
             _monitoringThread.Start();

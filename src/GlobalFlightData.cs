@@ -34,11 +34,19 @@ public class GlobalFlightData : MonoBehaviour
     }
     
     /// <summary>
-    /// Always returns an empty string, so UpdateFPSheetUI clears the sheet text.
+    /// The flight plan sheet: the flight plan's entries and the FPSheet data, one value a line.
     /// </summary>
     public string GetFlightPlanSheetString()
     {
         string newS = "";
+        newS += "FLT NBR: " + _flightplanProfile.GetFlightNumber() + "\n";
+        newS += "FROM/TO: " + _flightplanProfile.GetDepartureAirport() + "/" + _flightplanProfile.GetArrivalAirport() + "\n";
+        newS += "ALTN: " + _flightplanProfile.GetAlternateAirport() + "\n";
+        newS += "CO RTE: " + _flightplanProfile.GetCoRouteID() + "\n";
+        newS += "RWY: " + _flightplanProfile.GetDepartureRunway() + "\n";
+        newS += "FOB: " + _FOB + "\n";
+        newS += "COST INDEX: " + _COST_INDEX + "\n";
+        newS += "DISTANCE: " + _flightStraightLineDistance + " NM";
         return newS;
     }
 }

@@ -49,3 +49,25 @@ public class RuleTests
         Assert.Equal(expected, FMCRegex.GetMatchingFMCDataTypeForString(input));
     }
 }
+
+public class PublicCallTests
+{
+    [Fact]
+    public void CleanStringTrimsAndDropsZeroWidthSpaces()
+    {
+        Assert.Equal("OEJN", StringCleanUtility.CleanString(" OE\u200BJN\t"));
+        Assert.Null(StringCleanUtility.CleanString(null));
+    }
+
+    [Fact]
+    public void CallOnInputDepartureArrivalAirportsReachesItsListeners()
+    {
+        FMCEventManager.CallOnInputDepartureArrivalAirports("OEJN", "OERK");
+        string got = null;
+        System.Action<string, string> listener = (dep, arr) => got = dep + "/" + arr;
+        FMCEventManager.OnInputDepartureArrivalAirports += listener;
+        FMCEventManager.CallOnInputDepartureArrivalAirports("OEJN", "OERK");
+        FMCEventManager.OnInputDepartureArrivalAirports -= listener;
+        Assert.Equal("OEJN/OERK", got);
+    }
+}

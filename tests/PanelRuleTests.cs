@@ -1,0 +1,120 @@
+using System;
+using StandIn;
+using TMPro;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// What the FMC scene's panels and helpers change that the screen does not print, and the public
+/// calls that need objects, run inside the test process.
+/// </summary>
+[Collection("In process")]
+public class PanelRuleTests
+{
+    private static T Find<T>(string name)
+    {
+        return Runtime.Hierarchy().Find(go => Scenes.Label(go) == name).GetComponent<T>();
+    }
+
+    [Fact]
+    public void AirportSearchSlidesThePanelInAndLeavesTheFlightPlan()
+    {
+        InProcess.PoweredUpFMC();
+        FlightplanProfile plan = GlobalFlightData.Instance._flightplanProfile;
+        plan._departureAirport = "OEJN";
+        plan._arrivalAirport = "OERK";
+        Player.Run("write Code Field KJFK");
+        Player.Run("click SEARCH");
+        InProcess.Frames(60);
+        Assert.Equal("OEJN", plan.GetDepartureAirport());
+        Assert.Equal("OERK", plan.GetArrivalAirport());
+        Assert.InRange(Find<RectTransform>("Search Panel").anchoredPosition.y, 1080f, 1100f);
+        Assert.StartsWith("John F Kennedy", Find<TMP_Text>("Airport Name").text);
+    }
+
+    [Fact]
+    public void QuickbarMutesTheAmbienceAndHidesTheHand()
+    {
+        InProcess.Load("FMC");
+        AudioSource ambience = Find<AudioSource>("Ambient Audio");
+        Player.Run("click AUDIO");
+        Assert.True(ambience.mute);
+        Assert.Equal("audio muted", Find<Image>("AUDIO").sprite.name);
+        Player.Run("click AUDIO");
+        Assert.False(ambience.mute);
+        Assert.Equal("audio on", Find<Image>("AUDIO").sprite.name);
+        Player.Run("click HAND");
+        Assert.False(Find<Image>("Pilot Cursor").enabled);
+        Assert.Equal("show hand icon", Find<Image>("HAND").sprite.name);
+    }
+
+    [Fact]
+    public void PilotCursorFollowsWithinItsBoundsFadesOffTheGridAndShowsTheClick()
+    {
+        InProcess.Load("FMC");
+        RectTransform cursor = Find<RectTransform>("Pilot Cursor");
+        Runtime.MoveMouse(new Vector3(500, 400, 0));
+        InProcess.Frames(1);
+        Assert.Equal(new Vector2(500, 400).ToString(), cursor.anchoredPosition.ToString());
+        Assert.Equal(0.5f, Find<CanvasGroup>("Pilot Cursor").alpha);
+        Runtime.MoveMouse(new Vector3(20, 400, 0));
+        Runtime.Press(KeyCode.Mouse0);
+        InProcess.Frames(1);
+        Runtime.Release(KeyCode.Mouse0);
+        Assert.Equal(100f, cursor.anchoredPosition.x);
+        Assert.Equal(0f, Find<CanvasGroup>("Pilot Cursor").alpha);
+        Assert.Equal("hand pressing", Find<Image>("Pilot Cursor").sprite.name);
+    }
+
+    [Fact]
+    public void PromptExitOrCloseShowsTheArgumentsTexts()
+    {
+        InProcess.Load("FMC");
+        GameManager.instance.PromptExitOrClose(new ExitPromptArgs("Main Menu")
+        {
+            _title = "Leave", _description = "Back to the menu?", _submitButtonText = "Yes", _cancelButtonText = "No"
+        });
+        Assert.True(Find<Canvas>("Exit Prompt").enabled);
+        Assert.Equal("Leave", Find<TMP_Text>("Prompt Title").text);
+        Assert.Equal("Back to the menu?", Find<TMP_Text>("Prompt Description").text);
+        Assert.Equal("Yes", Find<TMP_Text>("Confirm Text").text);
+        Assert.Equal("No", Find<TMP_Text>("Cancel Text").text);
+    }
+
+    [Fact]
+    public void FlightPlanSheetListsTheFlightData()
+    {
+        InProcess.Load("FMC");
+        TextMeshProUGUI sheet = new GameObject("FP Sheet").AddComponent<TextMeshProUGUI>();
+        Assets.Set(GlobalFlightData.Instance, "FPSheetUIText", sheet);
+        GlobalFlightData.Instance._flightplanProfile._departureAirport = "OEJN";
+        GlobalFlightData.Instance._flightplanProfile._arrivalAirport = "OERK";
+        GlobalFlightData.Instance._COST_INDEX = 30;
+        GlobalFlightData.Instance.UpdateFPSheetUI();
+        string[] lines = sheet.text.Split('\n');
+        Assert.Contains("FLT NBR: SVA123", lines);
+        Assert.Contains("FROM/TO: OEJN/OERK", lines);
+        Assert.Contains("COST INDEX: 30", lines);
+    }
+
+    [Fact]
+    public void DropdownSampleReportsTheSelectionOrAsksForOne()
+    {
+        GameObject go = new GameObject("Dropdown Sample");
+        DropdownSample sample = go.AddComponent<DropdownSample>();
+        TextMeshProUGUI text = go.AddComponent<TextMeshProUGUI>();
+        TMP_Dropdown plain = new GameObject("Plain").AddComponent<TMP_Dropdown>();
+        TMP_Dropdown placeholder = new GameObject("Placeholder").AddComponent<TMP_Dropdown>();
+        Assets.Set(sample, "text", text);
+        Assets.Set(sample, "dropdownWithoutPlaceholder", plain);
+        Assets.Set(sample, "dropdownWithPlaceholder", placeholder);
+        plain.value = 2;
+        placeholder.value = -1;
+        sample.OnButtonClick();
+        Assert.Equal("Error: Please make a selection", text.text);
+        placeholder.value = 1;
+        sample.OnButtonClick();
+        Assert.Equal("Selected values:\n2 - 1", text.text);
+    }
+}
