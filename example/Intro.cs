@@ -1,4 +1,5 @@
 using StandIn;
+using UnityEngine;
 
 public static partial class Scenes
 {
@@ -11,7 +12,10 @@ public static partial class Scenes
 
     private static void BuildIntro()
     {
-        _intro = Add<UIIntroScreenController>(Make("Intro"), "_targetScene", "Main Menu");
+        GameObject intro = Make("Intro");
+        Add<Canvas>(intro);
+        Text("Credits", intro, "AMFMC - A320 FMC trainer");
+        _intro = Add<UIIntroScreenController>(intro, "_targetScene", "Main Menu");
         _introEnd = Runtime.FrameCount + IntroFrames;
     }
 
@@ -25,9 +29,5 @@ public static partial class Scenes
             Runtime.Send(_intro, "OnCreditsScreenEndAnimEvent");
             _intro = null;
         }
-    }
-
-    private static void BuildMainMenu()
-    {
     }
 }

@@ -1,0 +1,112 @@
+using System;
+using StandIn;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+/// <summary>
+/// The Main Menu's transitions, checklist, views and scenery, read inside the test process.
+/// </summary>
+[Collection("In process")]
+public class MenuRuleTests
+{
+    private static T Find<T>(string name)
+    {
+        return Runtime.Hierarchy().Find(go => Scenes.Label(go) == name).GetComponent<T>();
+    }
+
+    private static void LeaveSplash()
+    {
+        InProcess.Load("Main Menu");
+        Player.Run("key A");
+        InProcess.Frames(40);
+    }
+
+    [Fact]
+    public void TransitionSwapsCanvasesAtFullBlackAndF2SwapsBack()
+    {
+        InProcess.Load("Main Menu");
+        Image blackout = Find<Image>("Blackout");
+        Canvas menu = Find<Canvas>("Main Menu");
+        Player.Run("key A");
+        float alphaAtSwap = -1, peak = 0;
+        for (int i = 0; i < 60; i++)
+        {
+            peak = Math.Max(peak, blackout.color.a);
+            if (menu.enabled && alphaAtSwap < 0)
+            {
+                alphaAtSwap = blackout.color.a;
+            }
+            Runtime.Frame();
+        }
+        Assert.InRange(alphaAtSwap, 0.9f, 1f);
+        Assert.True(peak >= 0.99f);
+        Assert.True(blackout.color.a < 0.05f);
+        Assert.Equal(MainMenuStateManager.MenuState.MenuScreen, MainMenuStateManager.Instance.State);
+        Player.Run("key V");
+        InProcess.Frames(60);
+        Assert.True(Find<Canvas>("Cabin View").enabled);
+        Player.Run("key F2");
+        InProcess.Frames(60);
+        Assert.False(Find<Canvas>("Cabin View").enabled);
+        Assert.True(menu.enabled);
+    }
+
+    [Fact]
+    public void ChecklistTicksUnticksAndOnCompletionShowsTheButtons()
+    {
+        LeaveSplash();
+        RectMask2D items = Find<RectMask2D>("Checklist Items Mask");
+        Player.Run("key DownArrow");
+        Assert.Equal(99f, items.padding.y);
+        Player.Run("key UpArrow");
+        Assert.Equal(110f, items.padding.y);
+        Assert.False(Find<Canvas>("Menu Buttons").enabled);
+        Player.Run("key F12");
+        InProcess.Frames(60);
+        Assert.Equal(0f, items.padding.y);
+        Assert.True(Find<Canvas>("Menu Buttons").enabled);
+    }
+
+    [Fact]
+    public void IdlingAMinuteSwitchesTheViewAgain()
+    {
+        LeaveSplash();
+        Player.Run("key V");
+        InProcess.Frames(60);
+        Assets.Set(Find<UISwitchCabinView>("Cabin Views"), "idleTime", 59.95f);
+        InProcess.Frames(60);
+        Assert.True(Find<Canvas>("Wing View").enabled);
+        Assert.False(Find<Canvas>("Cabin View").enabled);
+    }
+
+    [Fact]
+    public void LoadingTheFMCKeepsOnlyTheDontDestroyOnLoadObject()
+    {
+        InProcess.Load("Main Menu");
+        Player.Run("click LOAD FMC");
+        Assert.NotNull(Runtime.Hierarchy().Find(go => go.name == "Persistent"));
+        Assert.NotNull(Runtime.Hierarchy().Find(go => go.name == "Managers"));
+        Assert.Null(Runtime.Hierarchy().Find(go => go.name == "Menu State"));
+    }
+
+    [Fact]
+    public void SceneryMovesAsFramesPassAndTheMouseMoves()
+    {
+        InProcess.Load("Main Menu");
+        Transform sun = Find<Transform>("Sun");
+        Vector3 sunBefore = sun.forward;
+        float spinBefore = Find<RectTransform>("Loading Spinner").eulerAngles.z;
+        float flashBefore = Find<CanvasGroup>("Press Any Key").alpha;
+        Runtime.MoveMouse(new Vector3(1500, 540, 0));
+        InProcess.Frames(30);
+        Assert.NotEqual(sunBefore.ToString(), sun.forward.ToString());
+        Assert.Equal(Mathf.Clamp01(Vector3.Dot(Vector3.down, sun.forward)) * 1.5f, Find<Light>("Sun").intensity, 3);
+        Assert.True(Find<Image>("Clouds").material._offsets["_MainTex"].x > 2f);
+        Assert.NotEqual(Color.white.ToString(), Find<Image>("Clouds").color.ToString());
+        Assert.NotEqual(Vector2.zero.ToString(), Find<RectTransform>("Cabin Background").anchoredPosition.ToString());
+        Assert.Equal(-12.5f, Find<RectTransform>("Cabin Panorama").anchoredPosition.x, 3);
+        Assert.NotEqual(spinBefore, Find<RectTransform>("Loading Spinner").eulerAngles.z);
+        Assert.NotEqual(flashBefore, Find<CanvasGroup>("Press Any Key").alpha);
+    }
+}
