@@ -71,11 +71,6 @@ public static partial class Scenes
         Add<UITransitionBlackoutController>(blackout, "loadingImage", Add<Image>(Make("Loading Bar", transition)), "CLScript", checklistEffect);
         Add<UISwitchCabinView>(Make("Cabin Views"), "avilableViews", views);
 
-        GameObject description = Make("Description", null, 6, -3.6f);
-        Add<Canvas>(description);
-        GameObject wrapper = Make("Description Wrapper", description);
-        Add<UIButtonDescription>(description, "rectT", description.transform, "wrapperRect", wrapper.transform,
-            "descriptionCanvGroup", Add<CanvasGroup>(wrapper), "titleTextMesh", Text("Description Title", wrapper),
-            "contentTextMesh", Text("Description Content", wrapper));
+        Description();
     }
 }

@@ -86,6 +86,19 @@ public static partial class Scenes
         return Make(name, fmc, -8.4f + 1.2f * column, 4.8f - 1.2f * row);
     }
 
+    /// <summary>
+    /// The hover description box, on its own canvas.
+    /// </summary>
+    private static void Description()
+    {
+        GameObject description = Make("Description", null, 6, -3.6f);
+        Add<Canvas>(description);
+        GameObject wrapper = Make("Description Wrapper", description);
+        Add<UIButtonDescription>(description, "rectT", description.transform, "wrapperRect", wrapper.transform,
+            "descriptionCanvGroup", Add<CanvasGroup>(wrapper), "titleTextMesh", Text("Description Title", wrapper),
+            "contentTextMesh", Text("Description Content", wrapper));
+    }
+
     private static void BuildFMC()
     {
         GameObject cam = Make("Main Camera");
@@ -169,12 +182,7 @@ public static partial class Scenes
             Add<FMCNumpad>(Key(c == " " ? "SP" : c, fmc, 6 + i % 9, i / 9), "character", c);
         }
 
-        GameObject description = Make("Description", null, 6, -3.6f);
-        Add<Canvas>(description);
-        GameObject wrapper = Make("Description Wrapper", description);
-        Add<UIButtonDescription>(description, "rectT", description.transform, "wrapperRect", wrapper.transform,
-            "descriptionCanvGroup", Add<CanvasGroup>(wrapper), "titleTextMesh", Text("Description Title", wrapper),
-            "contentTextMesh", Text("Description Content", wrapper));
+        Description();
 
         GameObject hints = Make("Hints");
         Add<Canvas>(hints);

@@ -30,6 +30,14 @@ public static class InProcess
         Runtime.Frame();
     }
 
+    /// <summary>
+    /// A component of the object the scene gave that name.
+    /// </summary>
+    public static T Find<T>(string name)
+    {
+        return Runtime.Hierarchy().Find(go => Scenes.Label(go) == name).GetComponent<T>();
+    }
+
     public static void Frames(int count)
     {
         for (int i = 0; i < count; i++)

@@ -10,11 +10,6 @@ using Xunit;
 [Collection("In process")]
 public class MenuRuleTests
 {
-    private static T Find<T>(string name)
-    {
-        return Runtime.Hierarchy().Find(go => Scenes.Label(go) == name).GetComponent<T>();
-    }
-
     private static void LeaveSplash()
     {
         InProcess.Load("Main Menu");
@@ -26,8 +21,8 @@ public class MenuRuleTests
     public void TransitionSwapsCanvasesAtFullBlackAndF2SwapsBack()
     {
         InProcess.Load("Main Menu");
-        Image blackout = Find<Image>("Blackout");
-        Canvas menu = Find<Canvas>("Main Menu");
+        Image blackout = InProcess.Find<Image>("Blackout");
+        Canvas menu = InProcess.Find<Canvas>("Main Menu");
         Player.Run("key A");
         float alphaAtSwap = -1, peak = 0;
         for (int i = 0; i < 60; i++)
@@ -45,10 +40,10 @@ public class MenuRuleTests
         Assert.Equal(MainMenuStateManager.MenuState.MenuScreen, MainMenuStateManager.Instance.State);
         Player.Run("key V");
         InProcess.Frames(60);
-        Assert.True(Find<Canvas>("Cabin View").enabled);
+        Assert.True(InProcess.Find<Canvas>("Cabin View").enabled);
         Player.Run("key F2");
         InProcess.Frames(60);
-        Assert.False(Find<Canvas>("Cabin View").enabled);
+        Assert.False(InProcess.Find<Canvas>("Cabin View").enabled);
         Assert.True(menu.enabled);
     }
 
@@ -56,16 +51,16 @@ public class MenuRuleTests
     public void ChecklistTicksUnticksAndOnCompletionShowsTheButtons()
     {
         LeaveSplash();
-        RectMask2D items = Find<RectMask2D>("Checklist Items Mask");
+        RectMask2D items = InProcess.Find<RectMask2D>("Checklist Items Mask");
         Player.Run("key DownArrow");
         Assert.Equal(99f, items.padding.y);
         Player.Run("key UpArrow");
         Assert.Equal(110f, items.padding.y);
-        Assert.False(Find<Canvas>("Menu Buttons").enabled);
+        Assert.False(InProcess.Find<Canvas>("Menu Buttons").enabled);
         Player.Run("key F12");
         InProcess.Frames(60);
         Assert.Equal(0f, items.padding.y);
-        Assert.True(Find<Canvas>("Menu Buttons").enabled);
+        Assert.True(InProcess.Find<Canvas>("Menu Buttons").enabled);
     }
 
     [Fact]
@@ -74,10 +69,10 @@ public class MenuRuleTests
         LeaveSplash();
         Player.Run("key V");
         InProcess.Frames(60);
-        Assets.Set(Find<UISwitchCabinView>("Cabin Views"), "idleTime", 59.95f);
+        Assets.Set(InProcess.Find<UISwitchCabinView>("Cabin Views"), "idleTime", 59.95f);
         InProcess.Frames(60);
-        Assert.True(Find<Canvas>("Wing View").enabled);
-        Assert.False(Find<Canvas>("Cabin View").enabled);
+        Assert.True(InProcess.Find<Canvas>("Wing View").enabled);
+        Assert.False(InProcess.Find<Canvas>("Cabin View").enabled);
     }
 
     [Fact]
@@ -94,19 +89,19 @@ public class MenuRuleTests
     public void SceneryMovesAsFramesPassAndTheMouseMoves()
     {
         InProcess.Load("Main Menu");
-        Transform sun = Find<Transform>("Sun");
+        Transform sun = InProcess.Find<Transform>("Sun");
         Vector3 sunBefore = sun.forward;
-        float spinBefore = Find<RectTransform>("Loading Spinner").eulerAngles.z;
-        float flashBefore = Find<CanvasGroup>("Press Any Key").alpha;
+        float spinBefore = InProcess.Find<RectTransform>("Loading Spinner").eulerAngles.z;
+        float flashBefore = InProcess.Find<CanvasGroup>("Press Any Key").alpha;
         Runtime.MoveMouse(new Vector3(1500, 540, 0));
         InProcess.Frames(30);
         Assert.NotEqual(sunBefore.ToString(), sun.forward.ToString());
-        Assert.Equal(Mathf.Clamp01(Vector3.Dot(Vector3.down, sun.forward)) * 1.5f, Find<Light>("Sun").intensity, 3);
-        Assert.True(Find<Image>("Clouds").material._offsets["_MainTex"].x > 2f);
-        Assert.NotEqual(Color.white.ToString(), Find<Image>("Clouds").color.ToString());
-        Assert.NotEqual(Vector2.zero.ToString(), Find<RectTransform>("Cabin Background").anchoredPosition.ToString());
-        Assert.Equal(-12.5f, Find<RectTransform>("Cabin Panorama").anchoredPosition.x, 3);
-        Assert.NotEqual(spinBefore, Find<RectTransform>("Loading Spinner").eulerAngles.z);
-        Assert.NotEqual(flashBefore, Find<CanvasGroup>("Press Any Key").alpha);
+        Assert.Equal(Mathf.Clamp01(Vector3.Dot(Vector3.down, sun.forward)) * 1.5f, InProcess.Find<Light>("Sun").intensity, 3);
+        Assert.True(InProcess.Find<Image>("Clouds").material._offsets["_MainTex"].x > 2f);
+        Assert.NotEqual(Color.white.ToString(), InProcess.Find<Image>("Clouds").color.ToString());
+        Assert.NotEqual(Vector2.zero.ToString(), InProcess.Find<RectTransform>("Cabin Background").anchoredPosition.ToString());
+        Assert.Equal(-12.5f, InProcess.Find<RectTransform>("Cabin Panorama").anchoredPosition.x, 3);
+        Assert.NotEqual(spinBefore, InProcess.Find<RectTransform>("Loading Spinner").eulerAngles.z);
+        Assert.NotEqual(flashBefore, InProcess.Find<CanvasGroup>("Press Any Key").alpha);
     }
 }

@@ -12,11 +12,6 @@ using Xunit;
 [Collection("In process")]
 public class PanelRuleTests
 {
-    private static T Find<T>(string name)
-    {
-        return Runtime.Hierarchy().Find(go => Scenes.Label(go) == name).GetComponent<T>();
-    }
-
     [Fact]
     public void AirportSearchSlidesThePanelInAndLeavesTheFlightPlan()
     {
@@ -29,42 +24,42 @@ public class PanelRuleTests
         InProcess.Frames(60);
         Assert.Equal("OEJN", plan.GetDepartureAirport());
         Assert.Equal("OERK", plan.GetArrivalAirport());
-        Assert.InRange(Find<RectTransform>("Search Panel").anchoredPosition.y, 1080f, 1100f);
-        Assert.StartsWith("John F Kennedy", Find<TMP_Text>("Airport Name").text);
+        Assert.InRange(InProcess.Find<RectTransform>("Search Panel").anchoredPosition.y, 1080f, 1100f);
+        Assert.StartsWith("John F Kennedy", InProcess.Find<TMP_Text>("Airport Name").text);
     }
 
     [Fact]
     public void QuickbarMutesTheAmbienceAndHidesTheHand()
     {
         InProcess.Load("FMC");
-        AudioSource ambience = Find<AudioSource>("Ambient Audio");
+        AudioSource ambience = InProcess.Find<AudioSource>("Ambient Audio");
         Player.Run("click AUDIO");
         Assert.True(ambience.mute);
-        Assert.Equal("audio muted", Find<Image>("AUDIO").sprite.name);
+        Assert.Equal("audio muted", InProcess.Find<Image>("AUDIO").sprite.name);
         Player.Run("click AUDIO");
         Assert.False(ambience.mute);
-        Assert.Equal("audio on", Find<Image>("AUDIO").sprite.name);
+        Assert.Equal("audio on", InProcess.Find<Image>("AUDIO").sprite.name);
         Player.Run("click HAND");
-        Assert.False(Find<Image>("Pilot Cursor").enabled);
-        Assert.Equal("show hand icon", Find<Image>("HAND").sprite.name);
+        Assert.False(InProcess.Find<Image>("Pilot Cursor").enabled);
+        Assert.Equal("show hand icon", InProcess.Find<Image>("HAND").sprite.name);
     }
 
     [Fact]
     public void PilotCursorFollowsWithinItsBoundsFadesOffTheGridAndShowsTheClick()
     {
         InProcess.Load("FMC");
-        RectTransform cursor = Find<RectTransform>("Pilot Cursor");
+        RectTransform cursor = InProcess.Find<RectTransform>("Pilot Cursor");
         Runtime.MoveMouse(new Vector3(500, 400, 0));
         InProcess.Frames(1);
         Assert.Equal(new Vector2(500, 400).ToString(), cursor.anchoredPosition.ToString());
-        Assert.Equal(0.5f, Find<CanvasGroup>("Pilot Cursor").alpha);
+        Assert.Equal(0.5f, InProcess.Find<CanvasGroup>("Pilot Cursor").alpha);
         Runtime.MoveMouse(new Vector3(20, 400, 0));
         Runtime.Press(KeyCode.Mouse0);
         InProcess.Frames(1);
         Runtime.Release(KeyCode.Mouse0);
         Assert.Equal(100f, cursor.anchoredPosition.x);
-        Assert.Equal(0f, Find<CanvasGroup>("Pilot Cursor").alpha);
-        Assert.Equal("hand pressing", Find<Image>("Pilot Cursor").sprite.name);
+        Assert.Equal(0f, InProcess.Find<CanvasGroup>("Pilot Cursor").alpha);
+        Assert.Equal("hand pressing", InProcess.Find<Image>("Pilot Cursor").sprite.name);
     }
 
     [Fact]
@@ -75,11 +70,11 @@ public class PanelRuleTests
         {
             _title = "Leave", _description = "Back to the menu?", _submitButtonText = "Yes", _cancelButtonText = "No"
         });
-        Assert.True(Find<Canvas>("Exit Prompt").enabled);
-        Assert.Equal("Leave", Find<TMP_Text>("Prompt Title").text);
-        Assert.Equal("Back to the menu?", Find<TMP_Text>("Prompt Description").text);
-        Assert.Equal("Yes", Find<TMP_Text>("Confirm Text").text);
-        Assert.Equal("No", Find<TMP_Text>("Cancel Text").text);
+        Assert.True(InProcess.Find<Canvas>("Exit Prompt").enabled);
+        Assert.Equal("Leave", InProcess.Find<TMP_Text>("Prompt Title").text);
+        Assert.Equal("Back to the menu?", InProcess.Find<TMP_Text>("Prompt Description").text);
+        Assert.Equal("Yes", InProcess.Find<TMP_Text>("Confirm Text").text);
+        Assert.Equal("No", InProcess.Find<TMP_Text>("Cancel Text").text);
     }
 
     [Fact]
