@@ -164,28 +164,38 @@ public static partial class Scenes
             Add<FMCLRButton>(Key("L" + (row + 1), fmc, 0, row), "fMCLRSide", (FMCLRSide)row);
             Add<FMCLRButton>(Key("R" + (row + 1), fmc, 4, row), "fMCLRSide", (FMCLRSide)(row + 6));
         }
-        Add<FMCPageLoaderButton>(Key("INIT", fmc, 1, 6), "targetFMCPage", Assets.Find<FMCPage>("INIT A"));
-        Add<FMCPageLoaderButton>(Key("PERF", fmc, 2, 6), "targetFMCPage", Assets.Find<FMCPage>("TAKE OFF"));
-        Add<FMCPageLoaderButton>(Key("F-PLN", fmc, 3, 6), "targetFMCPage", Assets.Find<FMCPage>("DEPARTURE"));
-        FMCNextPrevButton next = Add<FMCNextPrevButton>(Key("NEXT PAGE", fmc, 1, 7), "flipDir", FMCNextPrevButton.FlipDir.Next);
-        FMCNextPrevButton prev = Add<FMCNextPrevButton>(Key("PREV PAGE", fmc, 2, 7), "flipDir", FMCNextPrevButton.FlipDir.Prev);
+        Add<FMCPageLoaderButton>(Key("INIT", fmc, 1, 6), "targetFMCPage", Assets.Find<FMCPage>("INIT A"), "buttonTitle", "INIT",
+            "buttonDescription", "Loads the INIT pages: company route, FROM/TO, flight number, cost index and fuel.");
+        Add<FMCPageLoaderButton>(Key("PERF", fmc, 2, 6), "targetFMCPage", Assets.Find<FMCPage>("TAKE OFF"), "buttonTitle", "PERF",
+            "buttonDescription", "Loads the TAKE OFF page: runway, V speeds, flaps and transition altitude.");
+        Add<FMCPageLoaderButton>(Key("F-PLN", fmc, 3, 6), "targetFMCPage", Assets.Find<FMCPage>("DEPARTURE"), "buttonTitle", "F-PLN",
+            "buttonDescription", "Loads the DEPARTURE page: runway and SID.");
+        FMCNextPrevButton next = Add<FMCNextPrevButton>(Key("NEXT PAGE", fmc, 1, 7), "flipDir", FMCNextPrevButton.FlipDir.Next,
+            "buttonTitle", "NEXT PAGE", "buttonDescription", "Shows the next page of the current pages.");
+        FMCNextPrevButton prev = Add<FMCNextPrevButton>(Key("PREV PAGE", fmc, 2, 7), "flipDir", FMCNextPrevButton.FlipDir.Prev,
+            "buttonTitle", "PREV PAGE", "buttonDescription", "Shows the previous page of the current pages.");
         Assets.Set(input, "nextPageFMCButton", next);
         Assets.Set(input, "previousPageFMCButton", prev);
-        Add<FMCClearButton>(Key("CLR", fmc, 3, 7));
-        Add<FMCBrightnessButton>(Key("BRT", fmc, 1, 8), "brightnessMode", FMCBrightnessButton.BrightnessMode.Add);
-        Add<FMCBrightnessButton>(Key("DIM", fmc, 2, 8), "brightnessMode", FMCBrightnessButton.BrightnessMode.Dim);
+        Add<FMCClearButton>(Key("CLR", fmc, 3, 7), "buttonTitle", "CLR",
+            "buttonDescription", "Removes the last scratchpad character; on an empty scratchpad, marks a line to delete.");
+        Add<FMCBrightnessButton>(Key("BRT", fmc, 1, 8), "brightnessMode", FMCBrightnessButton.BrightnessMode.Add,
+            "buttonTitle", "BRT", "buttonDescription", "Brightens the screen; powers up the FMC when it is off.");
+        Add<FMCBrightnessButton>(Key("DIM", fmc, 2, 8), "brightnessMode", FMCBrightnessButton.BrightnessMode.Dim,
+            "buttonTitle", "DIM", "buttonDescription", "Dims the screen; powers up the FMC when it is off.");
         Add<FMCKeyboardModeButton>(Key("KBD", fmc, 3, 8));
         string keypad = "ABCDEFGHIJKLMNOPQRSTUVWXYZ1234567890/.- ";
         for (int i = 0; i < keypad.Length; i++)
         {
             string c = keypad[i].ToString();
-            Add<FMCNumpad>(Key(c == " " ? "SP" : c, fmc, 6 + i % 9, i / 9), "character", c);
+            string name = c == " " ? "SP" : c;
+            Add<FMCNumpad>(Key(name, fmc, 6 + i % 9, i / 9), "character", c, "buttonTitle", name,
+                "buttonDescription", "Types " + (c == " " ? "a space" : c) + " on the scratchpad.");
         }
 
         Description();
 
         GameObject hints = Make("Hints");
-        Add<Canvas>(hints);
+        Add<UIInputMapping>(hints, "keys", new[] { KeyCode.F1 }, "component", Add<Canvas>(hints));
         Add<FMCHintsCanvasManager>(hints, "_hintsLabelText", Text("Hints Label", hints, "HINTS"),
             "_hintsContentText", Text("Hints Content", hints, "Press START, BRT or M to power up the FMC, then type on the keypad and press a line key."),
             "_hintsSubmitButton", ButtonWith("OK", hints, "OK", animation.ProceedAnimationToFMCUse));

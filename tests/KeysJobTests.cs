@@ -4,7 +4,7 @@ using System.Text.RegularExpressions;
 using Xunit;
 
 /// <summary>
-/// F4-F8, F18, F19, F24-F27: the keys, panels and helpers of the FMC scene, through the player.
+/// F4-F8, F18, F19, F24-F27, F29: the keys, panels and helpers of the FMC scene, through the player.
 /// </summary>
 public class KeysJobTests
 {
@@ -57,11 +57,14 @@ public class KeysJobTests
     [Fact]
     public void HoverHelpDescribesTheLineOrTheButtonAndCollapses()
     {
-        PlayerRun run = PlayerRun.PoweredUp("hover L5", "wait 30", "show", "hover", "wait 60", "show", "wait 200", "hover Search Panel", "wait 30", "show");
+        PlayerRun run = PlayerRun.PoweredUp("hover L5", "wait 30", "show", "hover", "wait 60", "show", "wait 200", "hover Search Panel", "wait 30", "show",
+            "hover", "wait 200", "hover CLR", "wait 30", "show", "hover", "wait 200", "hover 5", "wait 30", "show");
         Assert.Contains("Description Title: COST INDEX", run.Shows[0]);
         Assert.Contains("Description Content: Cost index from 0 to 999", run.Shows[0]);
         Assert.DoesNotContain("Description Title", run.Shows[1]);
-        Assert.Contains("Description Title: AIRPORT SEARCH", run.Last);
+        Assert.Contains("Description Title: AIRPORT SEARCH", run.Shows[2]);
+        Assert.Contains("Description Title: CLR\nDescription Content: Removes", run.Shows[3]);
+        Assert.Contains("Description Title: 5\nDescription Content: Types 5 on the scratchpad.", run.Last);
     }
 
     [Fact]
@@ -101,6 +104,14 @@ public class KeysJobTests
         Assert.Contains("== Hints", run.Shows[0]);
         Assert.DoesNotContain("== Hints", run.Last);
         Assert.Contains("Animator FMC: Ready = True", run.Log);
+    }
+
+    [Fact]
+    public void F1ShowsTheHiddenHintsAgainThenHidesThem()
+    {
+        PlayerRun run = new PlayerRun("FMC", "click OK", "key F1", "show", "key F1", "show");
+        Assert.Contains("Hints Label: HINTS", run.Shows[0]);
+        Assert.DoesNotContain("== Hints", run.Last);
     }
 
     [Fact]
