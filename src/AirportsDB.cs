@@ -63,9 +63,6 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
             AirportsJSWrapper wrapper = jsonObj.ToObject<AirportsJSWrapper>();   // Parse the JSON   
             if (wrapper != null) {
                 _worldAirports = wrapper.airports;
-                // Raised from the caching thread, so handlers must not touch Unity objects
-                // directly.
-                OnAirportCachingComplete?.Invoke();
                 // Print in Unity Console
                 Debug.Log("Cached " + _worldAirports.Count + " airports from world list.");
             }
@@ -77,7 +74,6 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
             RunwaysJSWrapper wrapper = jsonObj.ToObject<RunwaysJSWrapper>(); // Parse the JSON
             if (wrapper != null) {
                 _worldRunways = wrapper.Runways;
-                OnRunwaysCachingComplete?.Invoke();
                 // Print in Unity Console
                 Debug.Log("Cached " + _worldRunways.Count + " runways from world runways list.");
             }
@@ -92,8 +88,8 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
         _airportCachingThread.Name = "Airports Caching Thread";
         _runwaysCachingThread = new Thread(delegate () { ParseAndCacheFMCData(runwaysJSFolderName, "Runways.json"); });
         _runwaysCachingThread.Name = "Runways Caching Thread";
-        // The relay is passed a second callback that raises the same completion event, so it can
-        // fire twice for one load.
+        // The relay raises each completion event once, on the main thread, when its thread has
+        // finished.
         FMCThreadRelay.EnlistAndStartThread(_airportCachingThread, delegate () { OnAirportCachingComplete?.Invoke(); });
         FMCThreadRelay.EnlistAndStartThread(_runwaysCachingThread, delegate () { OnRunwaysCachingComplete?.Invoke(); });
     }
@@ -124,15 +120,14 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
     public void VerifyData(FMCQueryRequest request) {
         if (request.settings._queryType == FMCQuerySettings.QueryType.Airport) {
             // An empty list means caching has not finished, so the request is dropped after
-            // logging instead of being queued.
+            // logging instead of being queued; a caching thread not yet started is started.
             if (_worldAirports.Count > 0) {
                 _queriedStrings = request.queriedStrings;
                 FMCStarter.SetLoadingString("Caching Airports...");
                 RunQuery(request, _queriedStrings);
             } else {
-                // ThreadState is read before the null-conditional start, so a null thread throws
-                // here; calling Start on a finished thread also throws.
-                if (_airportCachingThread.ThreadState != ThreadState.Running) _airportCachingThread?.Start();
+                // Null before launch, and a thread that has run cannot be started again.
+                if (_airportCachingThread?.ThreadState == ThreadState.Unstarted) _airportCachingThread.Start();
                 Debug.Log("Please wait for the airports caching process to finish before searching.");
             }
         }
@@ -142,7 +137,7 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
                 FMCStarter.SetLoadingString("Caching Runways...");
                 RunQuery(request, _queriedStrings);
             } else {
-                if (_runwaysCachingThread.ThreadState != ThreadState.Running) _runwaysCachingThread?.Start();
+                if (_runwaysCachingThread?.ThreadState == ThreadState.Unstarted) _runwaysCachingThread.Start();
                 Debug.Log("Please wait for the runways caching process to finish before searching.");
 
             }
@@ -188,9 +183,8 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
         AirportJSON previouslySearchedAirport = null;
         for (int i = 0; i <= searchScope.Count - 1; i++) {
             if (searchScope[i] != null) {
-                // Skips only a repeat directly after the last match, so history duplicates spread
-                // apart can each be counted and make up the expected count.
-                if (previouslySearchedAirport is null || previouslySearchedAirport.ident != searchScope[i].ident) {
+                // Skips an airport already matched, so history duplicates are not counted again.
+                if (previouslySearchedAirport is null || !allAptsFound.Exists(found => found.ident == searchScope[i].ident)) {
                     string _jsonCachedString = searchScope[i].ident;
                     for (int j = 0; j <= _strings.Length - 1; j++) {
                         // Comparing the first character before the full string skips most entries
@@ -245,9 +239,10 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
             if (queryCompleted) break;
             if (searchScope[i] != null) {
                 string _rwyFromAirport = searchScope[i].airport_ident;
-                // Only the he_ident end of a runway is compared.
                 string _rwyIdent = searchScope[i].he_ident; // for DEP RWYs
                 for (int j = 0; j <= _strings.Length - 1; j++) {
+                    // Either end may be entered: the low-numbered end when it is the one asked for.
+                    _rwyIdent = searchScope[i].le_ident == _strings[j] ? searchScope[i].le_ident : searchScope[i].he_ident;
                     if (_rwyIdent.Length > 0 && _strings[j].Length > 0) // to prevent out of range errors through iteration
                     {
                         if (_rwyIdent[0] == _strings[j][0])
@@ -255,17 +250,19 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
                             Debug.Log($"Querying runway #{i}/'{_rwyIdent}' (Length: {_rwyIdent.Length}) for [{_strings[j]}] (Length: {_strings[j].Length}) in world RWY list...");
                             string _runwayIdentToFind = _strings[j];
                             if (_rwyIdent == _runwayIdentToFind) {
+                                // Only a runway at the airport its channel names counts: the
+                                // departure, the arrival, or else the alternate.
+                                if (_rwyFromAirport != (request.settings.channel == FMCLRButton.FmcFunc.Set_Runway ? flightplan._departureAirport
+                                    : request.settings.channel == FMCLRButton.FmcFunc.Set_ArrivalRunway ? flightplan._arrivalAirport : flightplan.GetAlternateAirport())) continue;
                                 rwyFoundInWorld.Add(searchScope[i]);
                                 _RWYSearchHistory.Add(searchScope[i]);
 
                                 switch (request.settings.channel) {
                                     case FMCLRButton.FmcFunc.Set_Runway:
-                                        // For departure runways a match at a different airport is
-                                        // skipped; continue moves to the next code, and the scan
-                                        // goes on.
+                                        // A match at a different airport is skipped above already;
+                                        // continue moves to the next code, and the scan goes on.
                                         if (searchScope[i].airport_ident != flightplan._departureAirport) continue;
-                                        // The result holds every match so far, including ones at
-                                        // other airports skipped above.
+                                        // The result holds the matches at this airport only.
                                         OnFMCQuerySuccess?.Invoke(new FMCQueryResult(request, FMCQueryResult.FMCQueryResultEnum.Success, rwyFoundInWorld.ToArray()));
                                         Debug.Log("Found " + _runwayIdentToFind + " for " + flightplan._departureAirport +  " in world runways.");
                                         queryCompleted = true;

@@ -36,10 +36,10 @@ public class FMCDataDB : ScriptableObject
     /// <returns> the fmc data element.</returns>
     public FMCDataElement GetFMCDataElement(FMCLRButton.FmcFunc _ch)
     {
-        // Unlike the other lookups this does not skip null entries.
+        // Like the other lookups this skips null entries.
         foreach (var c in FMCDataElements)
         {
-            if (c._FMCDataChannel == _ch)
+            if (c != null && c._FMCDataChannel == _ch)
             {
                 return c;
             }

@@ -25,6 +25,8 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier
     protected virtual void WriteDataToFlight(FMCProcessedInformation _input)
     {
 
+        // Input whose fragments form no group, such as a NavAid alone, has no channel to write.
+        if (_input.fMCProcessedinputGroups.Length == 0) return;
         FMCLRButton.FmcFunc _channel = _input.GetFMCChannel();
         IFMCQuerier flight = FMCFlightplan.instance;
 
@@ -68,9 +70,9 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier
                     Debug.Log("CRZ SET TO: " + en);
                 break;
             case FMCLRButton.FmcFunc.Set_GroundTemp:
-                // Parsing and reprinting normalises the text, so "007" shows as "7"; non-numeric
-                // text throws before the field is written.
-                int w = int.Parse(FMCScreenRenderer.Instance.GetKeypadText());
+                // Parsing and reprinting normalises the text, so "007" shows as "7"; empty or
+                // non-numeric text leaves the field unchanged.
+                if (!int.TryParse(FMCScreenRenderer.Instance.GetKeypadText(), out int w)) break;
                 _input.GetFMCReader().SetSubTextAndClear(w.ToString());
                 if(debug)
                     Debug.Log("GND_T SET TO: " + w.ToString());

@@ -127,6 +127,7 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
             Debug.Log("Cleared a DEP/ARR swap bug. Dep is now: " + airports[0].ident + ", Arr is now: " + airports[1].ident);
         }
 
+        string previousDeparture = GlobalFlightData.Instance._flightplanProfile._departureAirport;
         GlobalFlightData.Instance._flightplanProfile._departureAirport = airports[0].ident;
         GlobalFlightData.Instance._flightplanProfile._arrivalAirport = airports[1].ident;
         Debug.Log("DEPARTURE --> " + GlobalFlightData.Instance._flightplanProfile._departureAirport + " ARRIVAL --> " + GlobalFlightData.Instance._flightplanProfile._arrivalAirport);
@@ -141,7 +142,7 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
         }
 
         // Old departure was overridden, get rid of our cached alternate airport:
-        if (airports[0].ident != GlobalFlightData.Instance._flightplanProfile._departureAirport)
+        if (previousDeparture != "" && airports[0].ident != previousDeparture)
         {
             GlobalFlightData.Instance._flightplanProfile.SetAlternateAirport(null);
         }

@@ -23,9 +23,9 @@ public class FMCInputFragmenter {
 
         List<MatchCollection> _matchCollection = new List<MatchCollection>();
         string _keypad = FMCScreenRenderer.Instance.GetKeypadText().ToUpper();
-        // The loop stops one short of the table length, so the last separation expression is never
-        // used here, although the processor does test fragments against every entry.
-        for (int i = 0; i < FMCRegex.GetSeparationExpressionsTable.Length - 1; i++) {
+        // Every separation expression in the table is tried, as the processor tests fragments
+        // against every entry.
+        for (int i = 0; i < FMCRegex.GetSeparationExpressionsTable.Length; i++) {
             // The keypad text is upper-cased first, so the patterns only need to match capital
             // letters.
             MatchCollection _matches = Regex.Matches(_keypad, FMCRegex.GetSeparationExpressionsTable[i].regex);

@@ -238,9 +238,9 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator
     // Listener, Acts as checkpoint for whether or not the user is done repeating inputs.
     public virtual void _OnInputProcess(FMCProcessedInformation _processedInput)
     {
-        // Only submissions on the channel expected for the next empty slot are taken; all others
-        // are left to other listeners.
-        if (_processedInput.fMCProcessedinputGroups[0].processedInputs[0]._channel != GetAwaitedDataChannel())
+        // Only submissions on the channel expected for the next empty slot are taken; all others,
+        // and those with no group, such as a NavAid alone, are left to other listeners.
+        if (_processedInput.fMCProcessedinputGroups.Length == 0 || _processedInput.fMCProcessedinputGroups[0].processedInputs[0]._channel != GetAwaitedDataChannel())
         {
             // ignore input's that arent meant to be processed by this validator. 
             return;
@@ -301,7 +301,8 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator
                         awaitedInputIndex = 0;
                     // since validation was ok: cache awaited input.
 
-                    if (awaitedInputs[maxInputCount - 1] != null)
+                    // Awake fills the slots with empty text, so empty counts as not yet filled.
+                    if (!string.IsNullOrEmpty(awaitedInputs[maxInputCount - 1]))
                     { // if all expected inputs are filled: 
                         string arrayLogValues = ($"Input cache full ({awaitedInputs.Length}).");
                         for (int i = 0; i <= maxInputCount - 1; i++)
@@ -319,6 +320,9 @@ public class FMCDualValidation : MonoBehaviour, IFMCDataValidator
                         awaitedInputs = new string[maxInputCount];
                     }
                     Debug.Log($"{DateTime.Now.ToString()} Dual validator: END - input validation successful");
+                    // One keypad entry fills one slot; the group's other inputs are the same text
+                    // found again by an overlapping expression.
+                    break;
                 }
 
             }

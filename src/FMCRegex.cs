@@ -59,8 +59,9 @@ public class FMCRegex : MonoBehaviour
     public bool CheckValidRead(string test, FmcFunc _channel)
     {
         string _regex = GetChannelRegex(_channel);
-        // A null pattern from an unlisted channel makes Regex.Match throw, and since the pattern
-        // is not anchored, any substring match counts as valid.
+        // A channel that no expression lists is rejected. Since the pattern is not anchored, any
+        // substring match counts as valid.
+        if (_regex == null) return false;
         Match _m = Regex.Match(test, _regex);
         return _m.Success;
     }

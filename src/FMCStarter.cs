@@ -89,9 +89,9 @@ public class FMCStarter : MonoBehaviour
     /// Each flag is set only by its own event; both must be true, in either order, before the
     /// screen is skipped.
     /// </summary>
-    protected virtual void OnAirportsCached(){ _airportscached = true; CheckCachingComplete(); _loadingString = "Caching Runways...";}
+    protected virtual void OnAirportsCached(){ _airportscached = true; CheckCachingComplete(); _loadingString = _runwaysCached ? "Starting FMC..." : "Caching Runways...";}
     
-    protected virtual void OnRunwaysCached(){ _runwaysCached = true; CheckCachingComplete(); _loadingString = "Caching Airports...";}
+    protected virtual void OnRunwaysCached(){ _runwaysCached = true; CheckCachingComplete(); _loadingString = _airportscached ? "Starting FMC..." : "Caching Airports...";}
 
     protected virtual bool CheckCachingComplete()
     {
@@ -102,10 +102,15 @@ public class FMCStarter : MonoBehaviour
         return false;
     }
 
+    /// <summary>
+    /// Uses up the two cache flags, so a later switch to cold and dark is not undone on the next
+    /// frame.
+    /// </summary>
     protected virtual void SkipLaunchScreen(bool x)
     {
         if(x)
         {
+            _airportscached = _runwaysCached = false;
             loadingText.text = "Starting FMC...";
             SetCanvasState(StarterState.Running);
             SetFMCState(StarterState.Running);

@@ -60,6 +60,11 @@ public class FMCThreadRelay : MonoBehaviour
     #region Action QueueAndLaunch System
     //The queue holding actions that we will launch from the main thread (Due to unity not allowing it outside here)
     private static Thread _monitoringThread = null;
+    /// <summary>
+    /// Set when a monitor is started and cleared when it leaves its loop, both under the
+    /// dictionary's lock.
+    /// </summary>
+    private static bool _monitorRunning = false;
     
     private static bool _Debug = false;
     private static string _cleanedThreadName = "";
@@ -75,11 +80,12 @@ public class FMCThreadRelay : MonoBehaviour
         lock(_enlistedThreads) _enlistedThreads.Add(_thread, _finishAction);
         Debug.Log($"Enlisted thread {_thread.Name} with the finishing action: {_finishAction.ToString()}()");
 
-        // Restarts the monitor once it has stopped after an empty pass; a live monitor, even one
-        // blocked for a moment, is left alone so no second monitor starts the same thread. This
-        // assumes Awake has already created _monitoringThread.
-        if(!_monitoringThread.IsAlive)
+        // Restarts the monitor once it has left its loop; the monitor decides to leave under the
+        // same lock, so a running one always sees this thread and no second monitor starts it.
+        lock(_enlistedThreads)
+        if(!_monitorRunning)
         {
+            _monitorRunning = true;
             _monitoringThread = new Thread(MonitorEnlistedThreads);
             _monitoringThread.Start();
         }
@@ -95,6 +101,8 @@ public class FMCThreadRelay : MonoBehaviour
     {
         if(_pendingActions_mainThread.Count == 0)
             return;
+        // The monitor adds to the list from its thread, so the list is changed under its lock.
+        lock(_pendingActions_mainThread)
         if(_pendingActions_mainThread[0] != null)
         {
             _pendingActions_mainThread[0]();
@@ -109,6 +117,7 @@ public class FMCThreadRelay : MonoBehaviour
         ResetAllCachingStates();
         // The monitor exits as soon as the dictionary is empty, so without enlisted threads here
         // it ends at once.
+        _monitorRunning = true;
         _monitoringThread = new Thread(MonitorEnlistedThreads);
         _monitoringThread.Start();
     }
@@ -139,7 +148,7 @@ public class FMCThreadRelay : MonoBehaviour
         
         // Busy-loops with no sleep while any thread is enlisted; the dictionary it shares with the
         // main thread is read and changed under a lock.
-        while(_enlistedThreads.Count > 0)
+        while(KeepMonitoring())
         {
             //First, we get a local copy of the dict, but we cannot iterate
             //over the copy and check and alter the values, that would return
@@ -166,7 +175,7 @@ public class FMCThreadRelay : MonoBehaviour
                 switch(thread.ThreadState)
                 {
                     case ThreadState.Stopped:
-                    _pendingActions_mainThread.Add(action);
+                    lock(_pendingActions_mainThread) _pendingActions_mainThread.Add(action);
                     _toClean.Add(entry);
                     Debug.Log($"Thread [{entry.Key.Name}] has concluded, finish action has been queued.");
                     break;
@@ -197,5 +206,14 @@ public class FMCThreadRelay : MonoBehaviour
         }
         
         Debug.Log("Monitor thread finished.");
+    }
+
+    /// <summary>
+    /// True while any thread is enlisted; otherwise the monitor is marked stopped, under the same
+    /// lock that enlisting takes.
+    /// </summary>
+    private static bool KeepMonitoring()
+    {
+        lock(_enlistedThreads) return _monitorRunning = _enlistedThreads.Count > 0;
     }
 }

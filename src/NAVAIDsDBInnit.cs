@@ -75,10 +75,10 @@ public class NavaidsDB : MonoBehaviour {
     #region MEMBERS
     [SerializeField] string jsFileName = "world_navaids.json"; // The name of the JSON file in StreamingAssets
     /// <summary>
-    /// Read in a field initializer, which Unity runs during construction, where Application
-    /// properties may not be read.
+    /// Read when used, in Awake, since Application properties may not be read during
+    /// construction.
     /// </summary>
-    protected readonly string directory = Application.streamingAssetsPath;
+    protected string directory => Application.streamingAssetsPath;
     protected string jsonString() {
         return File.ReadAllText(directory + "/NAVAIDs/" + jsFileName);
     }

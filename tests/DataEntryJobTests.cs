@@ -34,9 +34,10 @@ public class DataEntryJobTests
     public void DepartureRunwayNeedsTheDepartureAirport()
     {
         PlayerRun run = PlayerRun.PoweredUp("click PERF", "type 34R", "click R1", "show", "click CLR", "click INIT",
-            "type OEJN/OERK", "click R1", "click PERF", "type 34R", "click R1", "show");
+            "type OEJN/OERK", "click R1", "click PERF", "type 34R", "click R1", "show", "type 16L", "click R1", "show");
         Assert.Contains("Scratchpad: DEPARTURE AIRPORT NOT SET.", run.Shows[0]);
-        Assert.Contains("R1: RWY | 34R", run.Last);
+        Assert.Contains("R1: RWY | 34R", run.Shows[1]);
+        Assert.Contains("R1: RWY | 16L", run.Last);
         Assert.Contains("Set departure runway to: 34R", run.Log);
     }
 
@@ -102,7 +103,7 @@ public class DataEntryJobTests
     {
         PlayerRun run = PlayerRun.PoweredUp("click PERF", "type 140", "click L1", "type 145", "click L2");
         Assert.Contains("Dual validator Awaited Channel: Set_V1", run.Log);
-        Assert.Contains("Input cache full (2).", run.Log);
+        Assert.Contains("Input cache full (2).\n 140 from channel: Set_V1\n 145 from channel: Set_Vr", run.Log);
         Assert.Contains("validator announcing processed info.", run.Log);
     }
 

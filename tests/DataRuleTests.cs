@@ -50,6 +50,8 @@ public class DataRuleTests
             FMCInputFragmenter.Fragment(FMCScreenRenderer.GetUIReader(FMCLRSide.R1));
             FMCScreenRenderer.Instance.SetKeypad("65");
             FMCInputFragmenter.Fragment(FMCScreenRenderer.GetUIReader(FMCLRSide.L5));
+            FMCScreenRenderer.Instance.SetKeypad("SVA");
+            FMCInputFragmenter.Fragment(FMCScreenRenderer.GetUIReader(FMCLRSide.L3));
         }
         finally
         {
@@ -61,6 +63,7 @@ public class DataRuleTests
         Assert.Equal(FmcFunc.Set_Departure_Arrival, done[0].GetFMCChannel());
         Assert.Equal(new[] { FMCInputProcessor.FMCDataType.Int, FMCInputProcessor.FMCDataType.Float },
             done[1].fMCProcessedinputGroups.Select(g => g.GetFMCData()));
+        Assert.Empty(done[2].fMCProcessedinputGroups);
     }
 
     [Fact]
@@ -77,11 +80,14 @@ public class DataRuleTests
         {
             FMCQuerySettings airport = new FMCQuerySettings(FmcFunc.None, FMCQuerySettings.QueryMode.Verification, FMCQuerySettings.QueryType.Airport);
             FMCQuerySettings runway = new FMCQuerySettings(FmcFunc.Set_Runway, FMCQuerySettings.QueryMode.Verification, FMCQuerySettings.QueryType.RWY);
+            FMCQuerySettings arrivalRunway = new FMCQuerySettings(FmcFunc.Set_ArrivalRunway, FMCQuerySettings.QueryMode.Verification, FMCQuerySettings.QueryType.RWY);
             GlobalFlightData.Instance._flightplanProfile._departureAirport = "OEJN";
+            GlobalFlightData.Instance._flightplanProfile._arrivalAirport = "OERK";
             AirportsDB.Instance.VerifyData(new FMCQueryRequest(AirportsDB.Instance, airport, new[] { " oema ", "EGLL" }));
             AirportsDB.Instance.VerifyData(new FMCQueryRequest(AirportsDB.Instance, airport, new[] { "OEMA", "ZZZZ" }));
             AirportsDB.Instance.VerifyData(new FMCQueryRequest(AirportsDB.Instance, runway, new[] { "34R" }));
             AirportsDB.Instance.VerifyData(new FMCQueryRequest(AirportsDB.Instance, runway, new[] { "33R" }));
+            AirportsDB.Instance.VerifyData(new FMCQueryRequest(AirportsDB.Instance, arrivalRunway, new[] { "34R" }));
         }
         finally
         {
@@ -91,7 +97,7 @@ public class DataRuleTests
         Assert.Equal(new[] { "OEMA", "EGLL" }, found[0]._JSdataset.Cast<AirportJSON>().Select(a => a.ident));
         Assert.Equal("OEJN", Assert.IsType<RunwayJS>(found[1]._JSdataset.Last()).airport_ident);
         Assert.Equal(2, found.Count);
-        Assert.Equal(new[] { "ZZZZ", "33R" }, failed.Select(r => r.queriedStrings.Last()));
+        Assert.Equal(new[] { "ZZZZ", "33R", "34R" }, failed.Select(r => r.queriedStrings.Last()));
     }
 
     [Fact]
@@ -100,10 +106,35 @@ public class DataRuleTests
         InProcess.PoweredUpFMC();
         FlightplanProfile plan = GlobalFlightData.Instance._flightplanProfile;
         plan.SetCoRouteID("OEJNOERK", "OEJN", "OERK");
+        plan._departureAirport = "OEJN";
+        plan.SetAlternateAirport("OEMA");
         AirportsDB.Instance.AttemptInputDepArr("KJFK", "OEJN");
+        Assert.Null(plan.GetAlternateAirport());
         Assert.Equal("KJFK", plan.GetDepartureAirport());
         Assert.Equal("OEJN", plan.GetArrivalAirport());
         Assert.Equal("", plan.GetCoRouteID());
+    }
+
+    [Fact]
+    public void ColdAndDarkAfterPowerUpStaysOff()
+    {
+        InProcess.Load("FMC");
+        FMCStarter starter = InProcess.Find<FMCStarter>("Splash");
+        FMCStarter.ResetFlagFMCReady();
+        try
+        {
+            StandIn.Assets.Set(starter, "_airportscached", true);
+            StandIn.Assets.Set(starter, "_runwaysCached", true);
+            InProcess.Frames(1);
+            Assert.True(FMCStarter.GetFMCReady());
+            FMCStarter.ResetFlagFMCReady();
+            InProcess.Frames(2);
+            Assert.False(FMCStarter.GetFMCReady());
+        }
+        finally
+        {
+            FMCStarter.SetFMCState(FMCStarter.StarterState.Running);
+        }
     }
 
     [Fact]
@@ -133,6 +164,7 @@ public class DataRuleTests
         InProcess.Load("FMC");
         StandIn.Assets.Set(FMCRegex.instance, "DataChannelRegex", new FMCRegularExpression[0]);
         Assert.Null(FMCRegex.instance.GetChannelRegex(FmcFunc.Set_CostIndex));
+        Assert.False(FMCRegex.instance.CheckValidRead("65", FmcFunc.Set_CostIndex));
         Player.Run("key F12");
         Assert.Equal("^[0-9]{1,3}$", FMCRegex.instance.GetChannelRegex(FmcFunc.Set_CostIndex));
     }

@@ -8,8 +8,9 @@ public class StartJobTests
     [Fact]
     public void PowerUpCachesTheDatabasesAndShowsTheScreenAtFullBrightness()
     {
-        PlayerRun run = new PlayerRun("FMC", "show", "click START", "wait 150", "show");
+        PlayerRun run = new PlayerRun("FMC", "show", "write Code Field OEJN", "click SEARCH", "click START", "wait 150", "show");
         Assert.Contains("Loading Text: Awaiting Launch...", run.Shows[0]);
+        Assert.Contains("Please wait for the airports caching process to finish before searching.", run.Log);
         Assert.DoesNotContain("FMC Screen", run.Shows[0]);
         Assert.Contains("Cached 5 airports from world list.", run.Log);
         Assert.Contains("Cached 11 runways from world runways list.", run.Log);
