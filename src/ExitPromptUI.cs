@@ -79,8 +79,8 @@ public class ExitPromptUI : MonoBehaviour
 
     public void SubmitPrompt()
     {
-        // _mode is never set from ExitPromptArgs, so the mode chosen in the inspector decides what
-        // Submit does.
+        // The inspector's mode decides what Submit does until a prompt raised with ExitPromptArgs
+        // sets the args' mode.
         switch (_mode)
         {
             case FunctionalityMode.LoadScene:
@@ -129,6 +129,7 @@ public class ExitPromptUI : MonoBehaviour
         this._target = args._targetBehaviour;
 
         this._scene_name = args._scene_name;
+        this._mode = args.mode;
 
         _SubmitButtonText.text = args._submitButtonText;
         _CancelButtonText.text = args._cancelButtonText;
@@ -171,7 +172,6 @@ public sealed class ExitPromptArgs
     public ExitPromptArgs(Behaviour canv)
     {
         this._targetBehaviour = canv;
-        // mode is written here but ExitPromptUI reads only its own _mode.
         mode = ExitPromptUI.FunctionalityMode.ToggleOff;
     }
 

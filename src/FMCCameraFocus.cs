@@ -26,8 +26,8 @@ public class FMCCameraFocus : MonoBehaviour
     [SerializeField] protected Vector3 focusOffset = Vector3.zero;
     
     /// <summary>
-    /// At 999 + 999 the timeout is in effect never reached unless these are changed;
-    /// focus_last_time is never updated here.
+    /// focus_last_time is set each time focus is taken, so a temporary focus ends focus_duration
+    /// seconds later.
     /// </summary>
     [SerializeField] private float focus_last_time = 999;
     [SerializeField] private float focus_duration = 999;
@@ -86,6 +86,7 @@ public class FMCCameraFocus : MonoBehaviour
             
             if(GetFMCFocused())
             {
+                focus_last_time = Time.time;
                 // The offset from the camera to the screen is later added to the camera's start
                 // position by the controller.
                 Vector3 offest = _FMCScreenTransform.transform.position - _camera.transform.position;

@@ -67,16 +67,14 @@ public class FMCHintsCanvasManager : MonoBehaviour
         _hintsLabelText.text = label;
         _hintsContentText.text = content;
 
-        // With no proceedAction the button keeps its previous listeners, so an earlier hint's
-        // action can still fire.
+        // Clearing first stops actions from earlier hints firing or stacking up on repeated calls.
+        _hintsSubmitButton.onClick.RemoveAllListeners();
         if (proceedAction != null)
         {
-            // Clearing first stops actions from earlier hints stacking up on repeated calls.
-            _hintsSubmitButton.onClick.RemoveAllListeners();
             _hintsSubmitButton.onClick.AddListener(proceedAction);
-            // Added after proceedAction, so the custom action runs before the canvas is hidden.
-            _hintsSubmitButton.onClick.AddListener(OnHintsBoxSubmitClickedListenerSelf);
         }
+        // Added after proceedAction, so the custom action runs before the canvas is hidden.
+        _hintsSubmitButton.onClick.AddListener(OnHintsBoxSubmitClickedListenerSelf);
     }
 
     // turn off hint when box submit button clicked.

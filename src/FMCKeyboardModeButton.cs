@@ -49,14 +49,16 @@ public class FMCKeyboardModeButton : MonoBehaviour, IFMCFunctional
                 {
                     FMCScreenRenderer.Instance.ClearKeypad();
                 }
-                // Only short key names, such as A or 1, are appended. The first key with a longer
-                // name, such as Space, ends the scan for this frame.
+                // Only single characters are appended: letters, and the digits of the top row and
+                // the numeric pad without their Alpha or Keypad prefix. The first key with a longer
+                // name, such as Space or F1, ends the scan for this frame.
                 foreach (KeyCode _key in System.Enum.GetValues(typeof(KeyCode)))
                 {
                     if (Input.GetKeyDown(_key))
                     {
-                        if (_key.ToString().Length > 3) { return; }
-                        FMCController.Instance.GetFMCRenderer().AppendKeypad(_key.ToString());
+                        string _keyName = _key.ToString().Replace("Alpha", "").Replace("Keypad", "");
+                        if (_keyName.Length > 1) { return; }
+                        FMCController.Instance.GetFMCRenderer().AppendKeypad(_keyName);
                     }
                 }
             }

@@ -148,6 +148,12 @@ public class FMCLRButton : FMCUIButton, IFMCFunctional, IFMCButton
 
     }
 
+    protected override void OnDestroy()
+    {
+        base.OnDestroy();
+        FMC_LR_Buttons.Remove(this);
+    }
+
     public override void PerformClick()
     {
         base.PerformClick();
@@ -172,7 +178,8 @@ public class FMCLRButton : FMCUIButton, IFMCFunctional, IFMCButton
     }
 
     private void _HandlePageNavigation() {
-        FMCPage nxtPage = FMCController.Instance.GetCurrentPage().GetTitleLR(fMCLRSide).GetSubpage();
+        // A side with no element on this page has no sub page to open.
+        FMCPage nxtPage = FMCController.Instance.GetCurrentPage().GetTitleLR(fMCLRSide)?.GetSubpage();
         if (nxtPage != null)
         {
             FMCController.Instance.LoadFMCPage(nxtPage);

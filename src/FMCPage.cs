@@ -202,15 +202,14 @@ public class FMCPage : ScriptableObject
             _pageElements_L.Length + _pageElements_R.Length));
     }
     /// <summary>
-    /// Returns null for a side whose name starts with neither L nor R, and every caller below then
-    /// throws when it iterates.
+    /// Returns no elements for a side whose name starts with neither L nor R, such as M1.
     /// </summary>
     public FMCPageElement[] GetTitlesLR(FMCLRButton.FMCLRSide LRID)
     {
         switch (GetLRSideLetter(LRID))
         {
             default:
-                return null;
+                return new FMCPageElement[0];
             case 'L':
                 return _pageElements_L;
             case 'R':

@@ -11,10 +11,10 @@ public class KeysJobTests
     [Fact]
     public void KeyboardModeTypesLettersAndBackspaceRemovesOne()
     {
-        PlayerRun run = PlayerRun.PoweredUp("click KBD", "show", "key O", "key E", "show", "key Backspace", "show", "click KBD", "show");
+        PlayerRun run = PlayerRun.PoweredUp("click KBD", "show", "key O", "key E", "key Alpha6", "key Tab", "show", "key Backspace", "show", "click KBD", "show");
         Assert.Contains("Scratchpad: KEYBOARD MODE ACTIVE.", run.Shows[0]);
-        Assert.Contains("Scratchpad: OE\n", run.Shows[1]);
-        Assert.Contains("Scratchpad: O\n", run.Shows[2]);
+        Assert.Contains("Scratchpad: OE6\n", run.Shows[1]);
+        Assert.Contains("Scratchpad: OE\n", run.Shows[2]);
         Assert.Contains("Scratchpad: KEYBOARD MODE INACTIVE.", run.Last);
     }
 
@@ -34,13 +34,14 @@ public class KeysJobTests
     [Fact]
     public void LineKeysAndPageKeysLoadTheirPages()
     {
-        PlayerRun run = PlayerRun.PoweredUp("click R3", "show", "click L6", "show", "click PERF", "show", "click F-PLN", "show", "click INIT", "show");
+        PlayerRun run = PlayerRun.PoweredUp("click R3", "show", "click L6", "show", "click PERF", "click L5", "show", "click F-PLN", "show", "click INIT", "show");
         Assert.Contains("Title: DEPARTURE", run.Shows[0]);
         Assert.Contains("L6: <RETURN", run.Shows[0]);
         Assert.Contains("Title: INIT", run.Shows[1]);
         Assert.Contains("R1: RWY | ---", run.Shows[2]);
         Assert.Contains("L1: SID | ------", run.Shows[3]);
         Assert.Contains("L1: CO RTE | ----------", run.Last);
+        Assert.DoesNotContain("Exception", run.Log);
     }
 
     [Fact]

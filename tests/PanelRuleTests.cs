@@ -75,6 +75,20 @@ public class PanelRuleTests
         Assert.Equal("Back to the menu?", InProcess.Find<TMP_Text>("Prompt Description").text);
         Assert.Equal("Yes", InProcess.Find<TMP_Text>("Confirm Text").text);
         Assert.Equal("No", InProcess.Find<TMP_Text>("Cancel Text").text);
+        Player.Run("click Confirm");
+        InProcess.Frames(1);
+        Assert.False(Runtime.QuitRequested);
+        Assert.NotNull(Runtime.Hierarchy().Find(go => go.name == "Menu State"));
+    }
+
+    [Fact]
+    public void CameraFocusHoldsAfterHalfAnHourOfPlay()
+    {
+        InProcess.Load("FMC");
+        typeof(Time).GetProperty("time").SetValue(null, Time.time + 2000f);
+        Player.Run("key F");
+        Assert.True(FMCCameraFocus.GetFMCFocused());
+        Player.Run("key Mouse1");
     }
 
     [Fact]
