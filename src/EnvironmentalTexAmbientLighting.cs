@@ -75,9 +75,9 @@ public class EnvironmentalTexAmbientLighting : MonoBehaviour
 
         alphaOutput.a = 1;
 
-        // With lerpRate 1 and dot 0.5 at 60 fps the factor is about 0.99, so the result sits near
-        // the night colour; Color.Lerp clamps factors above 1.
-        Color outpColor = Color.Lerp(GetColor("day"), GetColor("night"), (lerpRate * 1) - Mathf.Clamp01(dot) * Time.deltaTime);
+        // With lerpRate 1 the factor is 1 minus the dot: day colour with the sun straight down,
+        // night colour at or below the horizon; Color.Lerp clamps factors above 1.
+        Color outpColor = Color.Lerp(GetColor("day"), GetColor("night"), (lerpRate * 1) - Mathf.Clamp01(dot));
         SetAmbientColor(outpColor);
     }
 }

@@ -54,13 +54,12 @@ public class UICabinShake : MonoBehaviour
             float x = Random.Range(-cabinShakeIntensity / 4f, cabinShakeIntensity / 4f) * turbulenceFactor;
             float y = Random.Range(-cabinShakeIntensity / 2f, cabinShakeIntensity / 2f) * turbulenceFactor;
 
-            Vector2 shake = new Vector2(originAnchoredPos.x + x, originAnchoredPos.y + y);
-            // The clamp applies to origin plus jitter, not to the jitter alone.
+            Vector2 shake = new Vector2(x, y);
+            // The clamp applies to the jitter alone, the offset from the origin.
             shake.x = Mathf.Clamp(shake.x, -Max_X_Offset, Max_X_Offset);
             shake.y = Mathf.Clamp(shake.y, -Max_Y_Offset, Max_Y_Offset);
 
-            // The origin is added twice here (once in shake), so the result is offset from the
-            // origin.
+            // The jitter is added to the origin once, so the panel stays around its place.
             rectT.anchoredPosition = originAnchoredPos + shake;
 
             ScheduleNextCameraShake(cabinshakeInterval + UnityEngine.Random.Range(0f, cabinShakeIntervalRandom));

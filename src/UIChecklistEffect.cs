@@ -285,13 +285,14 @@ public class UIChecklistEffect : MonoBehaviour
 
     protected virtual void AutoReadNext(bool x)
     {
-        // While autoRead stays on, ticking continues past zero; the x argument is not used.
+        // Ticking stops at zero items; the x argument is not used.
         if (Time.time >= nextItemReadTime && this.autoRead)
         {
-            // Stops reading once empty, but TickNextItem still runs on this call.
-            if (this.itemsRemaining <= 0 && autoClose)
+            // Stops reading once empty, and ticks no further.
+            if (this.itemsRemaining <= 0)
             {
-                this.isReadingCL = false;
+                if (autoClose) this.isReadingCL = false;
+                return;
             }
             TickNextItem();
         }

@@ -71,10 +71,10 @@ public class UITransitionBlackoutController : MonoBehaviour
 
         CheckTransitionFinished();
 
-        if (Input.GetKey(KeyCode.F2))
+        if (Input.GetKeyDown(KeyCode.F2))
         {
-            // Needs at least two history entries, or the Count - 2 index throws. GetKey fires on
-            // every frame the key is held.
+            // Needs at least two history entries, or the Count - 2 index throws. GetKeyDown fires
+            // once a press, however long the key is held.
             SetTargetCanvas(canvasHistory[canvasHistory.Count - 1], canvasHistory[canvasHistory.Count - 2]); //From last called to the previous called.
             targetMode = TransitionMode.SwitchOn;
             affectTargetActiveState = true;

@@ -41,7 +41,9 @@ public class MenuRuleTests
         Player.Run("key V");
         InProcess.Frames(60);
         Assert.True(InProcess.Find<Canvas>("Cabin View").enabled);
-        Player.Run("key F2");
+        Runtime.Press(KeyCode.F2);
+        InProcess.Frames(2);
+        Runtime.Release(KeyCode.F2);
         InProcess.Frames(60);
         Assert.False(InProcess.Find<Canvas>("Cabin View").enabled);
         Assert.True(menu.enabled);
@@ -51,15 +53,26 @@ public class MenuRuleTests
     public void ChecklistTicksUnticksAndOnCompletionShowsTheButtons()
     {
         LeaveSplash();
+        int completions = 0;
+        Action<UIChecklistEffect.ChecklistUpdateMode> count = mode => completions += mode == UIChecklistEffect.ChecklistUpdateMode.Complete ? 1 : 0;
         RectMask2D items = InProcess.Find<RectMask2D>("Checklist Items Mask");
         Player.Run("key DownArrow");
         Assert.Equal(99f, items.padding.y);
         Player.Run("key UpArrow");
         Assert.Equal(110f, items.padding.y);
         Assert.False(InProcess.Find<Canvas>("Menu Buttons").enabled);
-        Player.Run("key F12");
-        InProcess.Frames(60);
-        Assert.Equal(0f, items.padding.y);
+        UIChecklistEffect.OnChecklistStateChange += count;
+        try
+        {
+            Player.Run("key F12");
+            InProcess.Frames(60);
+        }
+        finally
+        {
+            UIChecklistEffect.OnChecklistStateChange -= count;
+        }
+        Assert.Equal(1, completions);
+        Assert.Equal(11f, items.padding.y);
         Assert.True(InProcess.Find<Canvas>("Menu Buttons").enabled);
     }
 
@@ -89,6 +102,7 @@ public class MenuRuleTests
     public void SceneryMovesAsFramesPassAndTheMouseMoves()
     {
         InProcess.Load("Main Menu");
+        Assets.Set(InProcess.Find<UICabinShake>("Cabin Background"), "originAnchoredPos", new Vector2(100, 50));
         Transform sun = InProcess.Find<Transform>("Sun");
         Vector3 sunBefore = sun.forward;
         float spinBefore = InProcess.Find<RectTransform>("Loading Spinner").eulerAngles.z;
@@ -98,8 +112,11 @@ public class MenuRuleTests
         Assert.NotEqual(sunBefore.ToString(), sun.forward.ToString());
         Assert.Equal(Mathf.Clamp01(Vector3.Dot(Vector3.down, sun.forward)) * 1.5f, InProcess.Find<Light>("Sun").intensity, 3);
         Assert.True(InProcess.Find<Image>("Clouds").material._offsets["_MainTex"].x > 2f);
-        Assert.NotEqual(Color.white.ToString(), InProcess.Find<Image>("Clouds").color.ToString());
-        Assert.NotEqual(Vector2.zero.ToString(), InProcess.Find<RectTransform>("Cabin Background").anchoredPosition.ToString());
+        Assert.Equal(Color.Lerp(Color.white, Color.grey, 1 - Mathf.Clamp01(Vector3.Dot(Vector3.down, sun.forward))).ToString(),
+            InProcess.Find<Image>("Clouds").color.ToString());
+        Vector2 shaken = InProcess.Find<RectTransform>("Cabin Background").anchoredPosition;
+        Assert.NotEqual(new Vector2(100, 50).ToString(), shaken.ToString());
+        Assert.True(Math.Abs(shaken.x - 100) <= 0.25f && Math.Abs(shaken.y - 50) <= 0.5f);
         Assert.Equal(-12.5f, InProcess.Find<RectTransform>("Cabin Panorama").anchoredPosition.x, 3);
         Assert.NotEqual(spinBefore, InProcess.Find<RectTransform>("Loading Spinner").eulerAngles.z);
         Assert.NotEqual(flashBefore, InProcess.Find<CanvasGroup>("Press Any Key").alpha);
