@@ -239,10 +239,9 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
             if (queryCompleted) break;
             if (searchScope[i] != null) {
                 string _rwyFromAirport = searchScope[i].airport_ident;
-                string _rwyIdent = searchScope[i].he_ident; // for DEP RWYs
                 for (int j = 0; j <= _strings.Length - 1; j++) {
                     // Either end may be entered: the low-numbered end when it is the one asked for.
-                    _rwyIdent = searchScope[i].le_ident == _strings[j] ? searchScope[i].le_ident : searchScope[i].he_ident;
+                    string _rwyIdent = searchScope[i].le_ident == _strings[j] ? searchScope[i].le_ident : searchScope[i].he_ident;
                     if (_rwyIdent.Length > 0 && _strings[j].Length > 0) // to prevent out of range errors through iteration
                     {
                         if (_rwyIdent[0] == _strings[j][0])
@@ -259,9 +258,6 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
 
                                 switch (request.settings.channel) {
                                     case FMCLRButton.FmcFunc.Set_Runway:
-                                        // A match at a different airport is skipped above already;
-                                        // continue moves to the next code, and the scan goes on.
-                                        if (searchScope[i].airport_ident != flightplan._departureAirport) continue;
                                         // The result holds the matches at this airport only.
                                         OnFMCQuerySuccess?.Invoke(new FMCQueryResult(request, FMCQueryResult.FMCQueryResultEnum.Success, rwyFoundInWorld.ToArray()));
                                         Debug.Log("Found " + _runwayIdentToFind + " for " + flightplan._departureAirport +  " in world runways.");
