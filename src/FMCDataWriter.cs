@@ -188,7 +188,7 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier
                 {
                     Debug.Log("verification request sent for departure runway: " + A + " from current departure airport: " + d);
                     // Two requests go out for the same channel, one with the runway and airport
-                    // and one with the runway alone; each success is applied on its own.
+                    // and one with the runway alone; only the first is applied, the second verifies.
                     AirportsDB.Instance.VerifyData(new FMCQueryRequest(
                         FMCFlightplan.instance,
 
@@ -196,7 +196,7 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier
 
                         new string[] { A, d }));
 
-                    FMCQueryRequest runwayReq = new FMCQueryRequest(flight, FMCQuerySettings.GetDepRunwayInputSettings(FMCLRButton.FmcFunc.Set_Runway), new string[] { A });
+                    FMCQueryRequest runwayReq = new FMCQueryRequest(flight, new FMCQuerySettings(FMCLRButton.FmcFunc.Set_Runway, FMCQuerySettings.QueryMode.Verification, FMCQuerySettings.QueryType.RWY), new string[] { A });
                     AirportsDB.Instance.VerifyData(runwayReq);
                 }
                 else
