@@ -91,6 +91,8 @@ public class FMCPageManager : MonoBehaviour
     [System.Obsolete("NEEDS REVIEW TO MAKE SURE IT WORKS WITH RECENT UPDATES.")]
     private void ResetFMC(bool resetFMCOnStart)
     {
+        // Without the flag, the start page stays as its load left it, saved values shown.
+        if (!resetFMCOnStart) return;
         // Resets the page total to 1 and rebuilds it for the current page, as loading a page does,
         // before the readers are refreshed from the current page.
         FMCScreenRenderer.Instance.maxNumberOfPagesInPage = 1;
