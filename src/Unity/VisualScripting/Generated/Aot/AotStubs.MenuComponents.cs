@@ -773,8 +773,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// This is the last group of stubs. The class is partial, so more stubs can sit in other
-		/// declarations of AotStubs.
+		/// The class is partial, so more stubs can sit in other declarations of AotStubs.
 		/// </summary>
 		[Preserve]
 		public static void ChatController_op_Implicit()
