@@ -55,138 +55,131 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier
                     Debug.Log("CI set to :" + costindex.ToString());
                 break;
             case FMCLRButton.FmcFunc.Set_FlightNumber:
-                string tr = FMCScreenRenderer.Instance.GetKeypadText();
-                GlobalFlightData.Instance._flightplanProfile._flightNumber = tr;
-                _input.GetFMCReader().SetSubTextAndClear(tr);
+                string flightNumber = FMCScreenRenderer.Instance.GetKeypadText();
+                GlobalFlightData.Instance._flightplanProfile._flightNumber = flightNumber;
+                _input.GetFMCReader().SetSubTextAndClear(flightNumber);
                 if(debug)
-                    Debug.Log("FLT NBR SET TO: " + tr);
+                    Debug.Log("FLT NBR SET TO: " + flightNumber);
                 break;
             // This and the similar cases below only echo the keypad text onto the screen field and
             // never store it in the flight data.
             case FMCLRButton.FmcFunc.Set_Cruise_Temp:
-                string en = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(en);
+                string cruiseTemp = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(cruiseTemp);
                 if(debug)
-                    Debug.Log("CRZ SET TO: " + en);
+                    Debug.Log("CRZ SET TO: " + cruiseTemp);
                 break;
             case FMCLRButton.FmcFunc.Set_GroundTemp:
                 // Parsing and reprinting normalises the text, so "007" shows as "7"; empty or
                 // non-numeric text leaves the field unchanged.
-                if (!int.TryParse(FMCScreenRenderer.Instance.GetKeypadText(), out int w)) break;
-                _input.GetFMCReader().SetSubTextAndClear(w.ToString());
+                if (!int.TryParse(FMCScreenRenderer.Instance.GetKeypadText(), out int groundTemp)) break;
+                _input.GetFMCReader().SetSubTextAndClear(groundTemp.ToString());
                 if(debug)
-                    Debug.Log("GND_T SET TO: " + w.ToString());
+                    Debug.Log("GND_T SET TO: " + groundTemp.ToString());
                 break;
             case FMCLRButton.FmcFunc.Set_TROPO:
-                string er = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(er);
+                string tropo = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(tropo);
                 if(debug)
-                    Debug.Log("TROPO SET TO: " + er);
+                    Debug.Log("TROPO SET TO: " + tropo);
                 break;
             case FMCLRButton.FmcFunc.Set_CoRoute:
                 WriteToCORoute(_input);
                 break;
             case FMCLRButton.FmcFunc.Set_AlternateAirport:
-                string q = FMCScreenRenderer.Instance.GetKeypadText();
-                // Cast to a channel value so the query settings carry that channel back with the
-                // database result.
-                int index = 6;
-
-                FMCQuerySettings.QueryType t = FMCQuerySettings.QueryType.Airport;
-                FMCQuerySettings.QueryMode qm = FMCQuerySettings.QueryMode.Input;
-                FMCQuerySettings z = new FMCQuerySettings((FMCLRButton.FmcFunc)index, qm, t);
+                string alternate = FMCScreenRenderer.Instance.GetKeypadText();
+                // The query settings carry the channel back with the database result.
+                FMCQuerySettings settings = new FMCQuerySettings(FMCLRButton.FmcFunc.Set_AlternateAirport, FMCQuerySettings.QueryMode.Input, FMCQuerySettings.QueryType.Airport);
                 // Only the raw keypad text is queried; the alternate is written later by the
                 // flight plan on a successful result.
-                FMCQueryRequest r = new FMCQueryRequest(flight, z, new string[] { q });  
-
-                AirportsDB.Instance.VerifyData(r);
+                AirportsDB.Instance.VerifyData(new FMCQueryRequest(flight, settings, new string[] { alternate }));
                 break;
             case FMCLRButton.FmcFunc.Set_Block_Fuel:
-                string fu = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(fu);
+                string blockFuel = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(blockFuel);
                 if(debug)
-                    Debug.Log("BLK SET TO: " + fu);
+                    Debug.Log("BLK SET TO: " + blockFuel);
                 break;
             case FMCLRButton.FmcFunc.Set_ZFW_ZFWCG:
-                string al = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(al);
+                string zfwCg = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(zfwCg);
                 if(debug)
-                    Debug.Log("ZFWCG SET TO: " + al);
+                    Debug.Log("ZFWCG SET TO: " + zfwCg);
                 break;
             case FMCLRButton.FmcFunc.Set_Taxi_Fuel:
-                string qa = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(qa);
+                string taxiFuel = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(taxiFuel);
                 if(debug)
-                    Debug.Log("TXFUEL SET TO: " + qa);
+                    Debug.Log("TXFUEL SET TO: " + taxiFuel);
                 break;
             case FMCLRButton.FmcFunc.Set_ALTN_Time:
-                string an = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(an);
+                string alternateTime = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(alternateTime);
                 if(debug)
-                    Debug.Log("ALTTIME SET TO: " + an);
+                    Debug.Log("ALTTIME SET TO: " + alternateTime);
                 break;
             case FMCLRButton.FmcFunc.Set_FINAL_Time:
-                string co = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(co);
+                string finalTime = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(finalTime);
                 if(debug)
-                    Debug.Log("FINALTIME SET TO: " + co);
+                    Debug.Log("FINALTIME SET TO: " + finalTime);
                 break;
             case FMCLRButton.FmcFunc.Set_MIN_DEST_FOB:
-                string to = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(to);
+                string minDestFob = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(minDestFob);
                 if(debug)
-                    Debug.Log("MINDESTFOB SET TO: " + to);
+                    Debug.Log("MINDESTFOB SET TO: " + minDestFob);
                 break;
             case FMCLRButton.FmcFunc.Set_V1:
-                string qe = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(qe);
+                string v1 = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(v1);
                 if(debug)
-                    Debug.Log("V1 SET TO: " + qe);
+                    Debug.Log("V1 SET TO: " + v1);
                 break;
             case FMCLRButton.FmcFunc.Set_Vr:
-                string az = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(az);
+                string vr = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(vr);
                 if(debug)
-                    Debug.Log("VR SET TO: " + az);
+                    Debug.Log("VR SET TO: " + vr);
                 break;
             case FMCLRButton.FmcFunc.Set_V2:
-                string qu = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(qu);
+                string v2 = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(v2);
                 if(debug)
-                    Debug.Log("V2 SET TO: " + qu);
+                    Debug.Log("V2 SET TO: " + v2);
                 break;
             case FMCLRButton.FmcFunc.Set_TransitionAltitude:
-                string su = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(su);
+                string transAlt = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(transAlt);
                 if(debug)
-                    Debug.Log("TA SET TO: " + su);
+                    Debug.Log("TA SET TO: " + transAlt);
                 break;
             case FMCLRButton.FmcFunc.Set_Flaps_THS:
-                string du = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(du);
+                string flapsThs = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(flapsThs);
                 if(debug)
-                    Debug.Log("FLAPSTHS SET TO: " + du);
+                    Debug.Log("FLAPSTHS SET TO: " + flapsThs);
                 break;
             case FMCLRButton.FmcFunc.Set_FlexTemp:
-                string pq = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(pq);
+                string flexTemp = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(flexTemp);
                 if(debug)
-                    Debug.Log("FLXTEMP SET TO: " + pq);
+                    Debug.Log("FLXTEMP SET TO: " + flexTemp);
                 break;
             case FMCLRButton.FmcFunc.Set_EngineOutACC:
-                string pp = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(pp);
+                string engOutAcc = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(engOutAcc);
                 if(debug)
-                    Debug.Log("ENGOUTACC SET TO: " + pp);
+                    Debug.Log("ENGOUTACC SET TO: " + engOutAcc);
                 break;
             case FMCLRButton.FmcFunc.Set_Runway:
-                string A = FMCScreenRenderer.Instance.GetKeypadText();
-                string d = GlobalFlightData.Instance._flightplanProfile._departureAirport;
+                string runway = FMCScreenRenderer.Instance.GetKeypadText();
+                string departure = GlobalFlightData.Instance._flightplanProfile._departureAirport;
                 // A runway can only be checked against an already accepted departure airport, so
                 // an empty departure shows an error instead.
-                if (d != "")
+                if (departure != "")
                 {
-                    Debug.Log("verification request sent for departure runway: " + A + " from current departure airport: " + d);
+                    Debug.Log("verification request sent for departure runway: " + runway + " from current departure airport: " + departure);
                     // Two requests go out for the same channel, one with the runway and airport
                     // and one with the runway alone; only the first is applied, the second verifies.
                     AirportsDB.Instance.VerifyData(new FMCQueryRequest(
@@ -194,9 +187,9 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier
 
                         FMCQuerySettings.GetDepRunwayInputSettings(FMCLRButton.FmcFunc.Set_Runway),
 
-                        new string[] { A, d }));
+                        new string[] { runway, departure }));
 
-                    FMCQueryRequest runwayReq = new FMCQueryRequest(flight, new FMCQuerySettings(FMCLRButton.FmcFunc.Set_Runway, FMCQuerySettings.QueryMode.Verification, FMCQuerySettings.QueryType.RWY), new string[] { A });
+                    FMCQueryRequest runwayReq = new FMCQueryRequest(flight, new FMCQuerySettings(FMCLRButton.FmcFunc.Set_Runway, FMCQuerySettings.QueryMode.Verification, FMCQuerySettings.QueryType.RWY), new string[] { runway });
                     AirportsDB.Instance.VerifyData(runwayReq);
                 }
                 else
@@ -206,22 +199,22 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier
                 break;
 
             case FMCLRButton.FmcFunc.Set_DEP_SID:
-                string pokm = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(pokm);
+                string sid = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(sid);
                 if(debug)
-                    Debug.Log("DEP_RWY SET TO: " + pokm);
+                    Debug.Log("DEP_RWY SET TO: " + sid);
                 break;
             case FMCLRButton.FmcFunc.Set_DEP_SID_TRANS:
-                string pokl = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(pokl);
+                string sidTrans = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(sidTrans);
                 if(debug)
-                    Debug.Log("SID_TRANS SET TO: " + pokl);
+                    Debug.Log("SID_TRANS SET TO: " + sidTrans);
                 break;
             case FMCLRButton.FmcFunc.Set_Trip_Time:
-                string poki = FMCScreenRenderer.Instance.GetKeypadText();
-                _input.GetFMCReader().SetSubTextAndClear(poki);
+                string tripTime = FMCScreenRenderer.Instance.GetKeypadText();
+                _input.GetFMCReader().SetSubTextAndClear(tripTime);
                 if(debug)
-                    Debug.Log("TRIPTIME SET TO: " + poki);
+                    Debug.Log("TRIPTIME SET TO: " + tripTime);
                 break;
 
 
@@ -242,10 +235,10 @@ public class FMCDataWriter : MonoBehaviour, IFMCQuerier
         // before any check.
         string[] userICAOinput = _input.fMCProcessedinputGroups[0].GetAllStringsFromAllFragments();
         string activeDEPICAO = FMCFlightplan.instance.GetDepartureAirportICAO();
-        string activeRRICAO = FMCFlightplan.instance.GetArrivalAirportICAO();
+        string activeARRICAO = FMCFlightplan.instance.GetArrivalAirportICAO();
 
         bool depMatch = activeDEPICAO == userICAOinput[0],
-            destMatch = activeRRICAO == userICAOinput[1];
+            destMatch = activeARRICAO == userICAOinput[1];
 
         if (depMatch && destMatch)
         {
