@@ -16,7 +16,7 @@ public class AirportSearchUI : FMCUIButton, IFMCFunctional, IFMCQuerier {
     /// <summary>
     /// Last airport announced by AirportsDB; only read after updateReady is set.
     /// </summary>
-    AirportJSON _Q;
+    AirportJSON _queriedAirport;
     /// <summary>
     /// Set by the event handler and cleared after the text fields are written, so the fields are
     /// filled at most once per announced airport.
@@ -76,13 +76,13 @@ public class AirportSearchUI : FMCUIButton, IFMCFunctional, IFMCQuerier {
     protected virtual void UpdateAirport() {
         // Opens with a leading space before the tab when the name is empty; the IATA slot stays
         // blank if iata_code is null or empty.
-        _airportName_ICAO_IATA_Size.text = (_Q.name + " \t [" + _Q.ident + "/" + _Q.iata_code + "] ");
-        _airportElev_Lat_Long.text = (_Q.elevation_ft + "ft. \t Lat/Long: (" + _Q.latitude_deg + "," + _Q.longitude_deg + ").");
-        _airportCont_Country_Region.text = _Q.continent + " \t " + _Q.iso_country + " \t " + _Q.iso_region;
+        _airportName_ICAO_IATA_Size.text = (_queriedAirport.name + " \t [" + _queriedAirport.ident + "/" + _queriedAirport.iata_code + "] ");
+        _airportElev_Lat_Long.text = (_queriedAirport.elevation_ft + "ft. \t Lat/Long: (" + _queriedAirport.latitude_deg + "," + _queriedAirport.longitude_deg + ").");
+        _airportCont_Country_Region.text = _queriedAirport.continent + " \t " + _queriedAirport.iso_country + " \t " + _queriedAirport.iso_region;
         updateReady = false;
     }
     protected virtual void OnAirportQueryFind(AirportJSON apt) {
-        _Q = apt;
+        _queriedAirport = apt;
         updateReady = true;
         initializedBySearch = true;
     }

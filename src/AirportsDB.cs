@@ -41,8 +41,7 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
         if (File.Exists(fullPath)) {
             try {
                 // Read the JSON file content as a string
-                string jsonContent = File.ReadAllText(fullPath);
-                return jsonContent; // Return the JSON string
+                return File.ReadAllText(fullPath);
             } catch (Exception e) {
                 Debug.LogError("Error reading JSON file: " + e.Message);
                 return null;
@@ -172,34 +171,32 @@ public class AirportsDB : MonoBehaviour, IFMCQuerier {
         bool queryCompleted = false;
 
         List<AirportJSON> allAptsFound = new List<AirportJSON>();
-        List<AirportJSON> aptsSearchHistory = _airportsSearchHistory;
-        List<AirportJSON> worldAirportList = _worldAirports;
         List<AirportJSON> searchScope = new List<AirportJSON>();
         // History goes first, so an airport found before is matched before its entry in the world
         // list.
-        searchScope.AddRange(aptsSearchHistory);
-        searchScope.AddRange(worldAirportList);
+        searchScope.AddRange(_airportsSearchHistory);
+        searchScope.AddRange(_worldAirports);
 
         AirportJSON previouslySearchedAirport = null;
         for (int i = 0; i <= searchScope.Count - 1; i++) {
             if (searchScope[i] != null) {
                 // Skips an airport already matched, so history duplicates are not counted again.
                 if (previouslySearchedAirport is null || !allAptsFound.Exists(found => found.ident == searchScope[i].ident)) {
-                    string _jsonCachedString = searchScope[i].ident;
+                    string _cachedAirportIdent = searchScope[i].ident;
                     for (int j = 0; j <= _strings.Length - 1; j++) {
                         // Comparing the first character before the full string skips most entries
                         // cheaply and guards the index on empty strings.
-                        if (_jsonCachedString.Length > 0 && _strings[j].Length > 0 && _jsonCachedString[0] == _strings[j][0]) {
-                            string _runwayIdentToFind = _strings[j];
-                            Debug.Log($"Querying airport #{i}/'{_jsonCachedString}' (Length: {_jsonCachedString.Length}) for [{_runwayIdentToFind}] (Length: {_runwayIdentToFind.Length}) in world list...");
-                            if (_jsonCachedString == _runwayIdentToFind) {
+                        if (_cachedAirportIdent.Length > 0 && _strings[j].Length > 0 && _cachedAirportIdent[0] == _strings[j][0]) {
+                            string _airportIdentToFind = _strings[j];
+                            Debug.Log($"Querying airport #{i}/'{_cachedAirportIdent}' (Length: {_cachedAirportIdent.Length}) for [{_airportIdentToFind}] (Length: {_airportIdentToFind.Length}) in world list...");
+                            if (_cachedAirportIdent == _airportIdentToFind) {
                                 previouslySearchedAirport = searchScope[i];
                                 allAptsFound.Add(searchScope[i]);
                                 _airportsSearchHistory.Add(searchScope[i]);
                                 // Raised for each single match, before the whole query has
                                 // finished.
                                 OnSearchedAirportFound?.Invoke(searchScope[i]);
-                                Debug.Log("Found " + _runwayIdentToFind + " in world airports.");
+                                Debug.Log("Found " + _airportIdentToFind + " in world airports.");
                                 if (allAptsFound.Count == _strings.Length) {
                                     queryCompleted = true;
                                     Debug.Log($"Fetch complete for {_strings.Length} airports.");

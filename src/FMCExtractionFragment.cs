@@ -15,7 +15,7 @@ public sealed class FMCExtractionFragment
     public FMCInputProcessor.FMCDataType _fmcDataType;
     public FMCPage loadedFMCPage;
     public FMCScreenUIElement _reader;
-    public FMCLRButton corresponingLRButton;
+    public FMCLRButton correspondingLRButton;
     public FMCScreenUIElement FMCScreenUIElement;
     public FMCExtractionFragment() {
         // Time.time is the time in seconds since the game started, not the time of day.

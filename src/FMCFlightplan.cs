@@ -120,8 +120,8 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
         // Check if user input for DEP and ARR were swapped:
         AirportJSON[] airports = result._JSdataset as AirportJSON[];
         string userDepInput = result._requestForThisResult.queriedStrings[0];
-        AirportJSON APdepartureApt_data = airports[0];
-        if (!userDepInput.Equals(APdepartureApt_data.ident)) // Compare input departure vs verified departure.
+        AirportJSON verifiedDeparture = airports[0];
+        if (!userDepInput.Equals(verifiedDeparture.ident)) // Compare input departure vs verified departure.
         {
             airports = new AirportJSON[] { airports[1], airports[0] };
             Debug.Log("Cleared a DEP/ARR swap bug. Dep is now: " + airports[0].ident + ", Arr is now: " + airports[1].ident);
@@ -154,11 +154,10 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
         // EraseCoRoute - has to be done after root write, because CORTE only updates based on independent changes in departure
         string currentCORTEDep = GlobalFlightData.Instance._flightplanProfile.GetCoRouteDep(),
             currentCORTEArr = GlobalFlightData.Instance._flightplanProfile.GetCoRouteArr();
-        // Despite the names these are true when the endpoints differ; either difference erases the
-        // company route.
-        bool depEquality = airports[0].ident != currentCORTEDep,
-            arrEquality = airports[1].ident != currentCORTEArr;
-        if (depEquality || arrEquality)
+        // Either endpoint differing erases the company route.
+        bool depDiffers = airports[0].ident != currentCORTEDep,
+            arrDiffers = airports[1].ident != currentCORTEArr;
+        if (depDiffers || arrDiffers)
         {
             FMCDataRelay.instance.GetSelectedFMCDatabase().EraseData(FMCLRButton.FmcFunc.Set_CoRoute);
         }
@@ -176,12 +175,12 @@ public class FMCFlightplan : MonoBehaviour, IFMCQuerier
         if (result._requestForThisResult.settings.channel != FMCLRButton.FmcFunc.Set_Runway) return;
 
         // we know we are dealing with a departure runway query.
-        string departure = result._requestForThisResult.queriedStrings[0]; // gets the text associated with  index
-        GlobalFlightData.Instance._flightplanProfile._departureRunway = departure;
+        string runway = result._requestForThisResult.queriedStrings[0]; // gets the text associated with  index
+        GlobalFlightData.Instance._flightplanProfile._departureRunway = runway;
 
         FMCScreenRenderer.Instance.ClearKeypad();
-        FMCScreenRenderer.GetUIReader(FMCLRButton.FmcFunc.Set_Runway).SetSubText(departure);
-        Debug.Log("Set departure runway to: " + departure);
+        FMCScreenRenderer.GetUIReader(FMCLRButton.FmcFunc.Set_Runway).SetSubText(runway);
+        Debug.Log("Set departure runway to: " + runway);
     }
     private void ApplyCoRoute(FMCQueryResult result)
     {

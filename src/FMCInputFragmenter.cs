@@ -21,7 +21,6 @@ public class FMCInputFragmenter {
         FMCLRButton.FmcFunc _dataChannel = _reader.GetUIReaderDataChannel();
         string _originRegex = FMCScreenRenderer.Instance.GetUIReaderRegularExpression(_reader);
 
-        List<MatchCollection> _matchCollection = new List<MatchCollection>();
         string _keypad = FMCScreenRenderer.Instance.GetKeypadText().ToUpper();
         // Every separation expression in the table is tried, as the processor tests fragments
         // against every entry.
@@ -45,7 +44,7 @@ public class FMCInputFragmenter {
                     _frag.regexExtractedFrom = _originRegex;
                     _frag.dataChannel = _dataChannel;
                     _frag._reader = _reader;
-                    _frag.corresponingLRButton = _reader.GetCorrespondingFMCLRButton();
+                    _frag.correspondingLRButton = _reader.GetCorrespondingFMCLRButton();
                     _frag.previousInput = _reader.GetSubText();
                     _frag.FMCScreenUIElement = FMCScreenRenderer.GetUIReader(_dataChannel);
 
@@ -54,7 +53,7 @@ public class FMCInputFragmenter {
                         + " \n Extracted from: \n" + _originRegex
                         + " \n Separated by: \n " + _frag.regexUsedToExtract
                         + " \n Channel: \n" + string.Format("{0} \n Reader: \n", _frag.dataChannel) + _frag._reader.GetMainText()
-                        + " \n LR Side: \n" + _frag.corresponingLRButton.fMCLRSide.ToString()
+                        + " \n LR Side: \n" + _frag.correspondingLRButton.fMCLRSide.ToString()
                         + " \n FMC Page: \n" + FMCController.Instance.GetCurrentPage().GetPageTitle()
                         + " \n Page CAT: \n" + string.Format("{0}", FMCController.Instance.GetCurrentPage().GetFMCPageCategory())
                     );
@@ -62,9 +61,6 @@ public class FMCInputFragmenter {
                     _fragments.Add(_frag);
 
                 }
-
-                _matchCollection.Add(_matches);
-
 
             }
 
@@ -79,11 +75,7 @@ public class FMCInputFragmenter {
         // empty array from this method.
         if (_fragments.Count > 0) {
             // A copy is passed on because the shared list is cleared straight after the event.
-            List<FMCExtractionFragment> _FRAGS = new List<FMCExtractionFragment>();
-            _FRAGS.AddRange(_fragments);
-
-
-            OnFMCInputExtractionComplete?.Invoke(_FRAGS.ToArray());
+            OnFMCInputExtractionComplete?.Invoke(_fragments.ToArray());
 
         }
 

@@ -121,9 +121,9 @@ public class FMCInputManager : MonoBehaviour
 
         // The channel must have a data save in the selected database. Otherwise the input is
         // dropped.
-        var doTheseExist = currentDataBase.PullDataSave(dataChannel);
+        var dataSave = currentDataBase.PullDataSave(dataChannel);
 
-        if (doTheseExist == null)
+        if (dataSave == null)
         {
             Debug.LogError(string.Format("FMC: Data save not found for channel: {0}. aborting.", dataChannel));
             return;

@@ -19,7 +19,7 @@ public class FMCStarter : MonoBehaviour
     [SerializeField] private Canvas mainFMCCanvas;
     [SerializeField] private TextMeshProUGUI loadingText;
     private static string _loadingString = "Awaiting Launch...";
-    private bool _airportscached = false;
+    private bool _airportsCached = false;
     private bool _runwaysCached = false;
     private static bool initiatedStartup = false;
 
@@ -77,7 +77,7 @@ public class FMCStarter : MonoBehaviour
 
     public static bool GetFMCReady()
     {
-        return state == StarterState.Running ? true : false;
+        return state == StarterState.Running;
     }
 
     public static void SetLoadingString(string t)
@@ -89,13 +89,13 @@ public class FMCStarter : MonoBehaviour
     /// Each flag is set only by its own event; both must be true, in either order, before the
     /// screen is skipped.
     /// </summary>
-    protected virtual void OnAirportsCached(){ _airportscached = true; CheckCachingComplete(); _loadingString = _runwaysCached ? "Starting FMC..." : "Caching Runways...";}
+    protected virtual void OnAirportsCached(){ _airportsCached = true; CheckCachingComplete(); _loadingString = _runwaysCached ? "Starting FMC..." : "Caching Runways...";}
     
-    protected virtual void OnRunwaysCached(){ _runwaysCached = true; CheckCachingComplete(); _loadingString = _airportscached ? "Starting FMC..." : "Caching Airports...";}
+    protected virtual void OnRunwaysCached(){ _runwaysCached = true; CheckCachingComplete(); _loadingString = _airportsCached ? "Starting FMC..." : "Caching Airports...";}
 
     protected virtual bool CheckCachingComplete()
     {
-        if(_airportscached && _runwaysCached)
+        if(_airportsCached && _runwaysCached)
         {
             return true;
         }
@@ -110,7 +110,7 @@ public class FMCStarter : MonoBehaviour
     {
         if(x)
         {
-            _airportscached = _runwaysCached = false;
+            _airportsCached = _runwaysCached = false;
             loadingText.text = "Starting FMC...";
             SetCanvasState(StarterState.Running);
             SetFMCState(StarterState.Running);

@@ -9,10 +9,10 @@ public sealed class ValidatedFMCInput //This class validates inputs made from an
     public FMCLRButton.FmcFunc CHANNEL;
     public FMCInputProcessor.FMCDataType[] uniqueDataTypes;
     public string[] inputs;
-    public ValidatedFMCInput(FMCLRButton.FmcFunc _c, FMCInputProcessor.FMCDataType[] _dts, string[] _is)
+    public ValidatedFMCInput(FMCLRButton.FmcFunc _channel, FMCInputProcessor.FMCDataType[] _dataTypes, string[] _inputs)
     {
-        CHANNEL = _c;
-        uniqueDataTypes = _dts;
-        inputs = _is;
+        CHANNEL = _channel;
+        uniqueDataTypes = _dataTypes;
+        inputs = _inputs;
     }
 }

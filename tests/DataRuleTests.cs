@@ -123,7 +123,7 @@ public class DataRuleTests
         FMCStarter.ResetFlagFMCReady();
         try
         {
-            StandIn.Assets.Set(starter, "_airportscached", true);
+            StandIn.Assets.Set(starter, "_airportsCached", true);
             StandIn.Assets.Set(starter, "_runwaysCached", true);
             InProcess.Frames(1);
             Assert.True(FMCStarter.GetFMCReady());
