@@ -30,7 +30,7 @@ public class FMCDataLoader : MonoBehaviour
         // Pressing L reloads saved values, but only after a page change.
         if (Input.GetKeyDown(KeyCode.L))
         {
-            if ((FMCPageManager.instance.GetPageChangedStatus()))
+            if (FMCPageManager.instance.GetPageChangedStatus())
             {
                 LoadRecentPageInfo();
             }
@@ -95,8 +95,6 @@ public class FMCDataLoader : MonoBehaviour
         {
             FMCScreenRenderer.Instance.ClearKeypad();
         }
-
-        FMCPage last = FMCController.Instance.GetCurrentPage();
 
         // The title is set before the page manager lays out the page.
         FMCController.Instance.GetFMCRenderer().GetPageTitleText().text = p.GetPageTitle();

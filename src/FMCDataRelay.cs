@@ -32,9 +32,7 @@ public class FMCDataRelay : MonoBehaviour
         FMCLRButton.FmcFunc func = FMCController.Instance.GetCurrentPage().GetFMCDataChannel(LRID);
 
         //pulls the ScriptableObject container for this datachannel.
-        FMCDataElement f = FMCDataRelay.instance.GetSelectedFMCDatabase().PullDataSave(func);
-
-        return f;
+        return FMCDataRelay.instance.GetSelectedFMCDatabase().PullDataSave(func);
     }
 
     private void Awake()

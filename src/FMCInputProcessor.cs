@@ -99,8 +99,8 @@ public class FMCInputProcessor : MonoBehaviour
         }
         Debug.Log(System.DateTime.Now.ToString() + " process finished.");
 
-        // Six is the number of data types that get grouped, counting from None, which is 0.
-        int _limits = 6;
+        // The data types before NavAid get grouped, counting from None, which is 0.
+        int _limits = (int)FMCDataType.NavAid;
         for (int i = 0; i < _limits; i++)
         {
 

@@ -2,7 +2,6 @@ using System.Text.RegularExpressions;
 using UnityEngine;
 using static FMCInputProcessor;
 using static FMCLRButton;
-using static FMCRegex;
 
 public class FMCRegex : MonoBehaviour
 {
@@ -62,8 +61,7 @@ public class FMCRegex : MonoBehaviour
         // A channel that no expression lists is rejected. Since the pattern is not anchored, any
         // substring match counts as valid.
         if (_regex == null) return false;
-        Match _m = Regex.Match(test, _regex);
-        return _m.Success;
+        return Regex.Match(test, _regex).Success;
     }
     private void Awake()
     {
@@ -85,8 +83,7 @@ public class FMCRegex : MonoBehaviour
     {
         foreach (var REGEX_type in GetSeparationExpressionsTable)
         {
-            Match regex_match = Regex.Match(st, "^" + REGEX_type.regex + "$");
-            if (regex_match.Success)
+            if (Regex.Match(st, "^" + REGEX_type.regex + "$").Success)
             {
                 return REGEX_type.dataType;
             }
