@@ -169,9 +169,9 @@ public sealed class ExitPromptArgs
     public string _submitButtonText = "Confirm";
     public string _cancelButtonText = "Cancel";
 
-    public ExitPromptArgs(Behaviour canv)
+    public ExitPromptArgs(Behaviour target)
     {
-        this._targetBehaviour = canv;
+        this._targetBehaviour = target;
         mode = ExitPromptUI.FunctionalityMode.ToggleOff;
     }
 

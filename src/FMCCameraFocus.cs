@@ -89,11 +89,11 @@ public class FMCCameraFocus : MonoBehaviour
                 focus_last_time = Time.time;
                 // The offset from the camera to the screen is later added to the camera's start
                 // position by the controller.
-                Vector3 offest = _FMCScreenTransform.transform.position - _camera.transform.position;
+                Vector3 offset = _FMCScreenTransform.transform.position - _camera.transform.position;
 
                 // Always sends Ortho with focus_ortho. The ortho path zeroes the offset's y, and
                 // focus_fov goes unused.
-                OnFMCFocused?.Invoke(new FMCCameraFocusSettings(FMCCameraFocusSettings.CamType.Ortho, focus_ortho, offest, 10f));
+                OnFMCFocused?.Invoke(new FMCCameraFocusSettings(FMCCameraFocusSettings.CamType.Ortho, focus_ortho, offset, 10f));
             }else
             {
                 ResetFMCFocus();

@@ -7,7 +7,7 @@ public sealed class FMCCameraFocusSettings
     #region Variables
     public enum CamType{Pers, Ortho}
     public CamType _camType = CamType.Ortho;
-    public Vector3 focus_offest = Vector3.zero;
+    public Vector3 focus_offset = Vector3.zero;
     public float camera_fov = 70;
     public float camera_ortho = 70;
     public float focus_duration = 5f;
@@ -19,15 +19,15 @@ public sealed class FMCCameraFocusSettings
     /// FovOrOrthoValue goes to camera_fov or camera_ortho depending on the type. Ortho drops the
     /// vertical offset, so the camera only slides horizontally.
     /// </summary>
-    public FMCCameraFocusSettings(CamType _type, float FovOrOrthoValue, Vector3 offest, float duration = 5f)
+    public FMCCameraFocusSettings(CamType _type, float FovOrOrthoValue, Vector3 offset, float duration = 5f)
     {
        _camType = _type;
        if(_type == CamType.Pers)
             {camera_fov = FovOrOrthoValue;}
        else if(_type == CamType.Ortho)
-            {offest.y = 0; camera_ortho = FovOrOrthoValue;}
+            {offset.y = 0; camera_ortho = FovOrOrthoValue;}
     
-       focus_offest = offest;
+       focus_offset = offset;
        focus_duration = duration;
     }
     #endregion Constructor

@@ -11,6 +11,6 @@ public class FMCEventManager : MonoBehaviour
     /// <summary>
     /// Invokes only when at least one listener is subscribed.
     /// </summary>
-    public static void CallOnInputDepartureArrivalAirports(string x, string y) => OnInputDepartureArrivalAirports?.Invoke(x, y);
+    public static void CallOnInputDepartureArrivalAirports(string departure, string arrival) => OnInputDepartureArrivalAirports?.Invoke(departure, arrival);
 
 }

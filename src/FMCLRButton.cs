@@ -158,12 +158,12 @@ public class FMCLRButton : FMCUIButton, IFMCFunctional, IFMCButton
     {
         base.PerformClick();
 
-        // Despite their names, these are true when the keypad is not exactly a single space and
-        // not empty. Both must hold before input is applied, and otherwise the click navigates.
-        bool _containsSpaces = FMCController.Instance.GetFMCRenderer().GetKeypadText() != " ";
-        bool _isKeypadEmpty = FMCController.Instance.GetFMCRenderer().GetKeypadText() != "";
+        // The keypad must be neither a single space nor empty before input is applied; otherwise
+        // the click navigates.
+        bool _isNotSingleSpace = FMCController.Instance.GetFMCRenderer().GetKeypadText() != " ";
+        bool _isNotEmpty = FMCController.Instance.GetFMCRenderer().GetKeypadText() != "";
 
-        bool _validKeypadData = _containsSpaces && _isKeypadEmpty;
+        bool _validKeypadData = _isNotSingleSpace && _isNotEmpty;
 
         if (_validKeypadData) { _HandleApplyingKeypadInputToFMC(); }
         else { _HandlePageNavigation(); }

@@ -21,12 +21,12 @@ public class FMCNextPrevButton : FMCButton
         base.PerformClick();
         if ( mode == flipMode.Primary )
         {
-            FMCPage checkIfSubpageExists = FMCController.Instance.GetCurrentPage().GetSubPage();
-            FMCPage subPageExistsRelay = FMCController.Instance.GetCurrentPage().GetPrevPage();
+            FMCPage subPage = FMCController.Instance.GetCurrentPage().GetSubPage();
+            FMCPage prevPage = FMCController.Instance.GetCurrentPage().GetPrevPage();
 
             // Next goes to the subpage when there is one, and otherwise to the previous page. Prev
             // always goes to the previous page.
-            FMCPage goToPage = flipDir == FlipDir.Next && checkIfSubpageExists != null ? checkIfSubpageExists : subPageExistsRelay;
+            FMCPage goToPage = flipDir == FlipDir.Next && subPage != null ? subPage : prevPage;
 
             // The page number changes even when there is no page to load.
             switch (flipDir)

@@ -81,10 +81,9 @@ public class FMCPage : ScriptableObject
     }
     public string GetSubText()
     {
-        // Despite the name, this is true when the subtext is non-empty.
-        bool isTitleSubtextEmpty = titleSubtext != "";
+        bool hasTitleSubtext = titleSubtext != "";
         string _bracketsForm = bracketsForm;
-        if (bracketedTitle && isTitleSubtextEmpty)
+        if (bracketedTitle && hasTitleSubtext)
         {
             // Insert at index 1 places the colored subtext between the first two characters of
             // bracketsForm, so "[]" with subtext "2" becomes "[<color="orange">2</color>]"; a form
@@ -92,7 +91,7 @@ public class FMCPage : ScriptableObject
             _bracketsForm = _bracketsForm.Insert(1, "<color=\"" + GetTitleSubColor().ToLower() + "\">" + titleSubtext + "</color>");
             return _bracketsForm;
         }
-        else if (isTitleSubtextEmpty)
+        else if (hasTitleSubtext)
         {
             return titleSubtext;
         }
@@ -265,12 +264,12 @@ public class FMCPage : ScriptableObject
     public FMCLRButton.FmcFunc[] GetFMCDataChannels(FMCLRButton.FMCLRSide LRID)
     {
         FMCPageElement[] _pg_el = GetTitlesLR(LRID);
-        List<FMCLRButton.FmcFunc> FMCDataChannels_0 = new List<FMCLRButton.FmcFunc>();
+        List<FMCLRButton.FmcFunc> dataChannels = new List<FMCLRButton.FmcFunc>();
         foreach (var _element in _pg_el)
         {
-            FMCDataChannels_0.Add(_element.GetChannel());
+            dataChannels.Add(_element.GetChannel());
         }
-        return FMCDataChannels_0.ToArray();
+        return dataChannels.ToArray();
     }
     public FMCLRButton.FmcFunc GetFMCDataChannel(FMCLRButton.FMCLRSide LRID)
     {
@@ -298,9 +297,8 @@ public class FMCPage : ScriptableObject
     //Get the L/R L_R_ID as a letter
     private char GetLRSideLetter(FMCLRButton.FMCLRSide LRID)
     {
-        FMCLRButton.FMCLRSide side = LRID;
         // Throws if the enum name is empty; only the first character decides the side.
-        return side.ToString().ToUpper()[0];
+        return LRID.ToString().ToUpper()[0];
     }
     #endregion
 
