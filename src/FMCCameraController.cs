@@ -24,9 +24,7 @@ public class FMCCameraController : MonoBehaviour
     {
         // The target is always relative to the start position, so offsets never build up across
         // focuses.
-        Vector3 newPos = start_pos + focus_offset;
-
-        return newPos;
+        return start_pos + focus_offset;
     }
 
     void Start()
@@ -56,8 +54,8 @@ public class FMCCameraController : MonoBehaviour
     protected virtual void OnFMCFocus(FMCCameraFocusSettings settings)
     {
         // Projection switches at once; only size and FOV are eased.
-        m_Camera.orthographic = settings._camType == FMCCameraFocusSettings.CamType.Ortho? true : false;
-        focus_offset = settings.focus_offest;
+        m_Camera.orthographic = settings._camType == FMCCameraFocusSettings.CamType.Ortho;
+        focus_offset = settings.focus_offset;
 
         if(settings._camType == FMCCameraFocusSettings.CamType.Pers)
             focus_fov = settings.camera_fov;
@@ -73,11 +71,9 @@ public class FMCCameraController : MonoBehaviour
 
     protected virtual void LerpToFinalPositions() //For Position
     {
-        Vector3 a = transform.position;
-        Vector3 b = GetFinalPos();
         // Frame-rate dependent exponential ease: at speed 10 and 60 fps each frame covers about
         // 1/6 of the remaining distance. If speed times deltaTime is 1 or more, the camera snaps.
-        transform.position = Vector3.Lerp(a,b, pos_lerp_speed * Time.deltaTime);
+        transform.position = Vector3.Lerp(transform.position, GetFinalPos(), pos_lerp_speed * Time.deltaTime);
     }
 
     protected virtual void LerpToOrthoSize() //For FOV
@@ -85,12 +81,10 @@ public class FMCCameraController : MonoBehaviour
         // Only the active projection's value is eased; the other keeps its last value.
         if(m_Camera.orthographic)
         {
-            float square = m_Camera.orthographicSize;
-            m_Camera.orthographicSize = Mathf.Lerp(square, focus_ortho, ortho_lerp_speed * Time.deltaTime);
+            m_Camera.orthographicSize = Mathf.Lerp(m_Camera.orthographicSize, focus_ortho, ortho_lerp_speed * Time.deltaTime);
         }else
         {
-            float fov =  m_Camera.fieldOfView;
-            m_Camera.fieldOfView = Mathf.Lerp(fov, focus_fov, fov_lerp_speed * Time.deltaTime);
+            m_Camera.fieldOfView = Mathf.Lerp(m_Camera.fieldOfView, focus_fov, fov_lerp_speed * Time.deltaTime);
         }
     }
 }

@@ -56,7 +56,6 @@ public class FMCInputAudio : MonoBehaviour
     protected virtual void RandomizeClickPitch(AudioSource src)
     { 
         // Abs keeps the range upward; with the default 0.25 pitch falls between 1 and 1.25.
-        float pitchModulator = UnityEngine.Random.Range(1f, 1 + Mathf.Abs(maxPitchVariation01));
-        src.pitch = pitchModulator;
+        src.pitch = UnityEngine.Random.Range(1f, 1 + Mathf.Abs(maxPitchVariation01));
     }
 }

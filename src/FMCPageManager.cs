@@ -105,7 +105,6 @@ public class FMCPageManager : MonoBehaviour
             // Applies the settings to every reader, so this runs once per loop pass for the whole
             // set.
             SetReadersTextSettingsFromPage(page);
-            reader.GetMainText().ToCharArray();
             //Set reader from view in scene
             if (reader.GetIsNested())
             {
@@ -154,7 +153,6 @@ public class FMCPageManager : MonoBehaviour
             reader.SetReaderFromPage();
             //Set Colors...
             SetReadersTextSettingsFromPage(_FMCpage);
-            reader.GetMainText().ToCharArray();
             //Set reader from view in scene
             if (reader.GetIsNested())
             {

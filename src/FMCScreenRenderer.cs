@@ -42,11 +42,10 @@ public class FMCScreenRenderer : MonoBehaviour
     public static FMCScreenUIElement GetUIReader(FMCLRButton.FmcFunc _chnl)
     {
         Debug.Log("Looking for a reader with channel: " + _chnl.ToString() + "...");
-        FMCScreenUIElement[] readers = buttonUIReaders;
         // Unlike the side lookup, this does not skip null entries.
-        if (readers.Length == 0)
+        if (buttonUIReaders.Length == 0)
             return null;
-        foreach (FMCScreenUIElement uiE in readers)
+        foreach (FMCScreenUIElement uiE in buttonUIReaders)
         {
             if (uiE.GetUIReaderDataChannel() == _chnl)
                 return uiE;
@@ -57,15 +56,12 @@ public class FMCScreenRenderer : MonoBehaviour
     
     public FMCLRButton.FmcFunc GetUIReaderDataChannel(FMCLRButton.FMCLRSide LRID)
     {
-        FMCLRButton.FmcFunc channel = FMCController.Instance.GetCurrentPage().GetFMCDataChannel(LRID);
-        return channel;
+        return FMCController.Instance.GetCurrentPage().GetFMCDataChannel(LRID);
     }
 
     public string GetUIReaderRegularExpression(FMCScreenUIElement _reader)
     {
-        FMCLRButton.FmcFunc channel = GetUIReaderDataChannel(_reader.ButtonLRSide);
-        string regex = FMCRegex.instance.GetChannelRegex(channel);
-        return regex;
+        return FMCRegex.instance.GetChannelRegex(GetUIReaderDataChannel(_reader.ButtonLRSide));
     }
 
     public FMCScreenUIElement[] GetButtonUIReaders()
@@ -229,10 +225,7 @@ public class FMCScreenRenderer : MonoBehaviour
     }
     public void AddScreenBrightness01(float brt)
     {
-        float alpha = _canvasGroup.alpha;
-        alpha += brt;
-        alpha = Mathf.Clamp01(alpha);
-        _canvasGroup.alpha = alpha;
+        _canvasGroup.alpha = Mathf.Clamp01(_canvasGroup.alpha + brt);
     }
     #endregion
     #region MonoBehaviour Methods
