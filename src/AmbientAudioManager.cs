@@ -51,14 +51,14 @@ public class AmbientAudioManager : MonoBehaviour
     }
 
     // Toggle the ambient audio source mute state
-    protected virtual void ToggleAmbientAudioMute(bool y)
+    protected virtual void ToggleAmbientAudioMute(bool muted)
     {
-        ambientAudioSource.mute = y;
+        ambientAudioSource.mute = muted;
         // Disabling the source as well as muting it stops playback entirely, so unmuting restarts
         // the clip rather than resuming it.
-        ambientAudioSource.enabled = !y;
+        ambientAudioSource.enabled = !muted;
         
         //replace the image sprite with the default or muted icon
-        image.sprite = GetSpriteForMuteState(y);
+        image.sprite = GetSpriteForMuteState(muted);
     }
 }

@@ -36,7 +36,7 @@ public class UICabinShake : MonoBehaviour
     private void Start()
     {
         // First shake lands between 0.1 and 0.4 seconds after Start with the default values.
-        ScheduleNextCameraShake(cabinshakeInterval + UnityEngine.Random.Range(0f, cabinShakeIntervalRandom));
+        ScheduleNextCabinShake(cabinshakeInterval + UnityEngine.Random.Range(0f, cabinShakeIntervalRandom));
     }
 
     private void Update()
@@ -62,13 +62,13 @@ public class UICabinShake : MonoBehaviour
             // The jitter is added to the origin once, so the panel stays around its place.
             rectT.anchoredPosition = originAnchoredPos + shake;
 
-            ScheduleNextCameraShake(cabinshakeInterval + UnityEngine.Random.Range(0f, cabinShakeIntervalRandom));
+            ScheduleNextCabinShake(cabinshakeInterval + UnityEngine.Random.Range(0f, cabinShakeIntervalRandom));
         }
 
 
     }
 
-    protected virtual void ScheduleNextCameraShake(float addTime)
+    protected virtual void ScheduleNextCabinShake(float addTime)
     {
         nextShakeTime = Time.time + addTime;
     }

@@ -37,10 +37,10 @@ public class UITransitionBlackoutController : MonoBehaviour
         return canvasHistory[canvasHistory.Count - 1 - offset];
     }
 
-    public void SetTargetCanvas(Canvas current, Canvas x)
+    public void SetTargetCanvas(Canvas current, Canvas target)
     {
         lastCallCanvas = current;
-        targetCanvas = x;
+        targetCanvas = target;
     }
 
     public Canvas GetTargetCanvas()
