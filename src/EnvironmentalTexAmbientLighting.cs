@@ -71,13 +71,8 @@ public class EnvironmentalTexAmbientLighting : MonoBehaviour
         // straight down relative to the camera.
         float dot = Vector3.Dot(vec, -Camera.main.transform.up * inverter01);
 
-        var alphaOutput = defaultCol * dot;
-
-        alphaOutput.a = 1;
-
         // With lerpRate 1 the factor is 1 minus the dot: day colour with the sun straight down,
         // night colour at or below the horizon; Color.Lerp clamps factors above 1.
-        Color outpColor = Color.Lerp(GetColor("day"), GetColor("night"), (lerpRate * 1) - Mathf.Clamp01(dot));
-        SetAmbientColor(outpColor);
+        SetAmbientColor(Color.Lerp(GetColor("day"), GetColor("night"), lerpRate - Mathf.Clamp01(dot)));
     }
 }

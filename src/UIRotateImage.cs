@@ -17,8 +17,6 @@ public class UIRotateImage : MonoBehaviour
     /// </summary>
     void FixedUpdate()
     {
-        Vector3 a = rectTransform.eulerAngles;
-        a += _vec * Time.deltaTime;
-        rectTransform.eulerAngles = a;
+        rectTransform.eulerAngles += _vec * Time.deltaTime;
     }
 }
