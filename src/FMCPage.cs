@@ -167,8 +167,8 @@ public class FMCPage : ScriptableObject
     {
         //This function sets values to this class from a FMC Page Element passed.
 
-        List<FMCPageElement> L_LetterHandler = new List<FMCPageElement>();
-        List<FMCPageElement> R_LetterHandler = new List<FMCPageElement>();
+        List<FMCPageElement> leftElements = new List<FMCPageElement>();
+        List<FMCPageElement> rightElements = new List<FMCPageElement>();
 
         // Rebuilds both side arrays from scratch on every call, so elements assigned earlier are
         // dropped unless they are passed again.
@@ -184,19 +184,19 @@ public class FMCPage : ScriptableObject
             // L or R are kept; any other element is silently ignored.
             if (GetLRSideLetter(element.GetLRID()) == 'L')
             {
-                L_LetterHandler.Add(element);
+                leftElements.Add(element);
                 Debug.Log("Assigned " + element.GetTitle() + " (L) to " + GetPageTitle() + ".");
             }
             else if (GetLRSideLetter(element.GetLRID()) == 'R')
             {
-                R_LetterHandler.Add(element);
+                rightElements.Add(element);
                 Debug.Log("Assigned " + element.GetTitle() + " (R) to " + GetPageTitle() + ".");
             }
         }
         // Elements keep the order they had in val, which is the order GetTitleLR and the other
         // lookups search.
-        _pageElements_L = L_LetterHandler.ToArray();
-        _pageElements_R = R_LetterHandler.ToArray();
+        _pageElements_L = leftElements.ToArray();
+        _pageElements_R = rightElements.ToArray();
         Debug.Log(string.Format("Page {0} has been assigned {1} elements.", GetPageTitle(),
             _pageElements_L.Length + _pageElements_R.Length));
     }

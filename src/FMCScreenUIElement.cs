@@ -204,21 +204,21 @@ public class FMCScreenUIElement : MonoBehaviour//tied to certain buttons... like
     public bool GetIsNested()
     {
         // The text counts as nested when it starts with < or ends with >.
-        bool x_start = GetMainText().Length > 0 && GetMainText()[0] == '<';
-        bool x_end = GetMainText().Length > 0 && GetMainText()[GetMainText().Length - 1] == '>';
-        return x_start || x_end;
+        bool startsNested = GetMainText().Length > 0 && GetMainText()[0] == '<';
+        bool endsNested = GetMainText().Length > 0 && GetMainText()[GetMainText().Length - 1] == '>';
+        return startsNested || endsNested;
     }
     public bool GetIsBracketed(params char[] bracketChars)
     {
         //This is another silly hardcoded situation... but eh, it will not be changed until the page properties are revamped.
         foreach (char br in bracketChars)
         {
-            string _aryLiteral = GetMainText();
-            for (int index = 0; index < _aryLiteral.Length; ++index)
+            string _mainText = GetMainText();
+            for (int index = 0; index < _mainText.Length; ++index)
             {
                 // True if any of the given characters appears anywhere in the main text, not only
                 // at its ends.
-                if (_aryLiteral[index] == br)
+                if (_mainText[index] == br)
                     return true;
             }
         }
